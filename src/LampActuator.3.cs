@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Echelon.LNS.Plugin.Framework;
 using Echelon.LNS.Interop;
 
 

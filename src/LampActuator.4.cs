@@ -1,6 +1,4 @@
 using Echelon.LNS.Plugin;
-using Echelon.LNS.Plugin.Configuration;
-using LCASRVLib;
 using System;
 using System.Windows.Forms;
 

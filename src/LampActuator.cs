@@ -3,7 +3,6 @@ namespace PRINOMEX.MaxLon
     using System.Windows.Forms;
 
     using Echelon.LNS.Interop;
-    using Echelon.LNS.Plugin.Framework;
 
     public partial class LampActuator : System.Windows.Forms.UserControl
     {

@@ -11,12 +11,6 @@ using System.Text;
 namespace PRINOMEX.MaxLon
 {
     /// <summary>
-    /// Set by the update dialog and polled by timerUpdateControl. NotReviewed keeps the plugin
-    /// hidden, Reviewed lets ActivatePlugin run and ReviewedAndExit closes the application.
-    /// </summary>
-    public enum ReviewStatus { NotReviewed, Reviewed, ReviewedAndExit };
-
-    /// <summary>
     /// Clase principal Forma
     /// </summary>
     public partial class MaxLonForm : PluginFormBase

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Echelon.LNS.Plugin;
-using LcaReflection;
-using LonMaker;
 using Microsoft.Win32;
 using System.Windows.Forms;
 using System.Configuration;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using Echelon.LNS.Interop;
-using Echelon.LNS.Plugin.Framework;
 ///-----------------
 ///
 ///Clase que gestiona el panelRelicarNVs que te permite replicar las variables de red de un dispositivo

@@ -5,10 +5,7 @@ namespace PRINOMEX.MaxLon
     using System;
     using System.Windows.Forms;
     using System.Xml.Schema;
-    using Castalia;
-    using LcaCommonLib;
     using Echelon.LNS.Plugin;
-    using Lgb;
 
     #endregion
 
@@ -215,12 +212,12 @@ namespace PRINOMEX.MaxLon
             // An invalid field of "0" means the scheduler is active: the checkbox is ticked and
             // its controls are enabled. Each scheduler owns two time records, the start at index
             // 2*Id and the end at 2*Id+1.
-            if (this.xSchedulersTime[IdScheduler * 2].invalid == "0") { Invalid.Checked = true; group.Enabled = true; }
+            if (xSchedulersTime[IdScheduler * 2].invalid == "0") { Invalid.Checked = true; group.Enabled = true; }
             else { Invalid.Checked = false; group.Enabled = false; }
             // The stored hour and minute become minutes from midnight. For example, "7" and "15"
             // give 435. TrackBar.Value throws if the result lies outside the slider range.
-            TrackIni.Value = (int)((decimal.Parse(this.xSchedulersTime[IdScheduler * 2].hour) * 60) + decimal.Parse(this.xSchedulersTime[IdScheduler * 2].min));
-            TrackFin.Value = (int)((decimal.Parse(this.xSchedulersTime[(IdScheduler * 2) + 1].hour) * 60) + decimal.Parse(this.xSchedulersTime[(IdScheduler * 2) + 1].min));
+            TrackIni.Value = (int)((decimal.Parse(xSchedulersTime[IdScheduler * 2].hour) * 60) + decimal.Parse(xSchedulersTime[IdScheduler * 2].min));
+            TrackFin.Value = (int)((decimal.Parse(xSchedulersTime[(IdScheduler * 2) + 1].hour) * 60) + decimal.Parse(xSchedulersTime[(IdScheduler * 2) + 1].min));
             // Equal start and end times are read back as single-switch mode.
             if (TrackIni.Value == TrackFin.Value) ModeSingle.Checked = true;
             else ModeDouble.Checked = true;
@@ -229,11 +226,11 @@ namespace PRINOMEX.MaxLon
             // A level whose state is not "1" is shown as 0, which matches how SCHSaveValuesTrack
             // writes state "0" for a zero level.
             if (xSchValueDefinition[IdScheduler * 2].state == "1")
-                Bon.Text = this.xSchValueDefinition[IdScheduler * 2].value;
+                Bon.Text = xSchValueDefinition[IdScheduler * 2].value;
             else
                 Bon.Text = "0";
             if (xSchValueDefinition[(IdScheduler * 2) + 1].state == "1")
-                Boff2.Text = this.xSchValueDefinition[(IdScheduler * 2) + 1].value;
+                Boff2.Text = xSchValueDefinition[(IdScheduler * 2) + 1].value;
             else
                 Boff2.Text = "0";
             // The mode is applied first, and then the end-side redraw runs. This way the bars and
@@ -251,37 +248,37 @@ namespace PRINOMEX.MaxLon
             // records below.
             int c5 = (IdScheduler * 2) + 1;
             int c6 = (IdScheduler * 2) + 2;
-            this.xSchedulers[IdScheduler].temporal = "0";
-            this.xSchedulers[IdScheduler].timerON = c5.ToString();
-            this.xSchedulers[IdScheduler].timerOFF = c6.ToString();
+            xSchedulers[IdScheduler].temporal = "0";
+            xSchedulers[IdScheduler].timerON = c5.ToString();
+            xSchedulers[IdScheduler].timerOFF = c6.ToString();
             // Each scheduler gets its own priority, from 124 for Id 0 up to 127 for Id 3.
             int c21 = 124 + IdScheduler;
-            this.xSchedulers[IdScheduler].prioridad = c21.ToString();
+            xSchedulers[IdScheduler].prioridad = c21.ToString();
             // The checkbox is stored inverted: ticked writes "0" and unticked writes "1". Both
             // time records of the scheduler always carry the same flag.
-            if (Invalid.Checked) { this.xSchedulersTime[IdScheduler * 2].invalid = "0"; this.xSchedulersTime[(IdScheduler * 2) + 1].invalid = "0"; }
-            else { this.xSchedulersTime[IdScheduler * 2].invalid = "1"; this.xSchedulersTime[(IdScheduler * 2) + 1].invalid = "1"; }
-            this.xSchedulersTime[IdScheduler * 2].terminator = "0"; this.xSchedulersTime[(IdScheduler * 2) + 1].terminator = "0";
+            if (Invalid.Checked) { xSchedulersTime[IdScheduler * 2].invalid = "0"; xSchedulersTime[(IdScheduler * 2) + 1].invalid = "0"; }
+            else { xSchedulersTime[IdScheduler * 2].invalid = "1"; xSchedulersTime[(IdScheduler * 2) + 1].invalid = "1"; }
+            xSchedulersTime[IdScheduler * 2].terminator = "0"; xSchedulersTime[(IdScheduler * 2) + 1].terminator = "0";
             // Minutes from midnight are split back into hour and minute. For example, 1440 is
             // stored as hour 24, minute 0.
             int c2 = TrackIni.Value / 60;
             int c3 = TrackIni.Value - (60 * c2);
-            this.xSchedulersTime[IdScheduler * 2].hour = c2.ToString();
-            this.xSchedulersTime[IdScheduler * 2].min = c3.ToString();
+            xSchedulersTime[IdScheduler * 2].hour = c2.ToString();
+            xSchedulersTime[IdScheduler * 2].min = c3.ToString();
             c2 = TrackFin.Value / 60;
             c3 = TrackFin.Value - (60 * c2);
-            this.xSchedulersTime[(IdScheduler * 2) + 1].hour = c2.ToString();
-            this.xSchedulersTime[(IdScheduler * 2) + 1].min = c3.ToString();
-            this.xSchedulersTime[IdScheduler * 2].value = c5.ToString();
-            this.xSchedulersTime[(IdScheduler * 2) + 1].value = c6.ToString();
-            this.xSchValueDefinition[IdScheduler * 2].value = NivelOn.ToString();
+            xSchedulersTime[(IdScheduler * 2) + 1].hour = c2.ToString();
+            xSchedulersTime[(IdScheduler * 2) + 1].min = c3.ToString();
+            xSchedulersTime[IdScheduler * 2].value = c5.ToString();
+            xSchedulersTime[(IdScheduler * 2) + 1].value = c6.ToString();
+            xSchValueDefinition[IdScheduler * 2].value = NivelOn.ToString();
             // A level of 0 is stored with state "0", so loading shows it as 0 whatever value is
             // kept.
-            if (NivelOn > 0) this.xSchValueDefinition[IdScheduler * 2].state = "1";
-            else this.xSchValueDefinition[IdScheduler * 2].state = "0";
-            this.xSchValueDefinition[(IdScheduler * 2) + 1].value = NivelOff.ToString();
-            if (NivelOff > 0) this.xSchValueDefinition[(IdScheduler * 2) + 1].state = "1";
-            else this.xSchValueDefinition[(IdScheduler * 2) + 1].state = "0";
+            if (NivelOn > 0) xSchValueDefinition[IdScheduler * 2].state = "1";
+            else xSchValueDefinition[IdScheduler * 2].state = "0";
+            xSchValueDefinition[(IdScheduler * 2) + 1].value = NivelOff.ToString();
+            if (NivelOff > 0) xSchValueDefinition[(IdScheduler * 2) + 1].state = "1";
+            else xSchValueDefinition[(IdScheduler * 2) + 1].state = "0";
         }
         /// <summary>
         /// Lets digits, control keys such as backspace, and separator characters through, and drops

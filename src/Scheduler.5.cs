@@ -1,7 +1,5 @@
 using Echelon.LNS.Plugin;
-using Echelon.LNS.Plugin.Types;
 using System.Windows.Forms;
-using Echelon.LNS.Plugin.Types.BastractClass;
 
 
 namespace PRINOMEX.MaxLon

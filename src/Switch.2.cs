@@ -9,7 +9,6 @@ namespace PRINOMEX.MaxLon
 {
     public partial class Switch : UserControl
     {
-        private IContainer components = null;
        /// <summary>
        /// Holds two entries. The index range 0 to 1 is fixed by this allocation.
        /// </summary>

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Drawing.Imaging;
-using NodeBuilder;
 using Echelon;
 
 namespace PRINOMEX.MaxLon

@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
 using PRINOMEX.MaxLon;
-using Echelon.LNS.Plugin.Framework;
-using Form = Echelon.LNS.Plugin.Framework.Form;
-using PRINOMEX.MaxLon.CommonFunctionsCl;
-using ControlStyles = Echelon.LNS.Plugin.Framework.ControlStyles;
 using UserControl = System.Windows.Forms.UserControl;
 
 namespace PRINOMEX.MaxLon

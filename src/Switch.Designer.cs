@@ -4,11 +4,6 @@ namespace PRINOMEX.MaxLon {
 	using System.Collections.Generic;
 	using System.Windows.Forms;
 	using System.Drawing;
-	using Echelon.Plugin.Common;
-	using Echelon.Plugin.Common.Types;
-	using Echelon.Plugin.Common.Xml;
-	using Echelon.Plugin.Common.Actions;
-	using Echelon.ProductServices;
 	public partial class Switch : System.Windows.Forms.UserControl {
 		private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();
