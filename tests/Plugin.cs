@@ -16,12 +16,14 @@ namespace MaxLonPlugin.Tests
     public class Plugin : IDisposable
     {
         public readonly string NetworkPath = Path.Combine(Path.GetTempPath(), "network-" + Guid.NewGuid() + ".xml");
+        public readonly LcaNetworkFile Network;
         public readonly MaxLonForm Form;
 
         public Plugin(string className, params string[] names)
         {
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sample-network.xml"), NetworkPath);
-            PluginObjectBase plugin = PluginServerBase.Launch(new LcaNetworkFile(NetworkPath), typeof(MaxLonObject), className, names);
+            Network = new LcaNetworkFile(NetworkPath);
+            PluginObjectBase plugin = PluginServerBase.Launch(Network, typeof(MaxLonObject), className, names);
             Form = (MaxLonForm)plugin.PluginForm;
             Form.RunActions();
         }
@@ -46,9 +48,46 @@ namespace MaxLonPlugin.Tests
             tree.SelectedNode = tree.Nodes.Cast<TreeNode>().First(n => n.Text == blockName);
         }
 
-        /// <summary>The network file as the form left it, read back.</summary>
-        public LcaNetworkFile Saved()
+        /// <summary>
+        /// Answers the next dialog (a message box or a sub-form shown modally) that matches, once
+        /// it is open: a timer of the UI thread keeps ticking inside the dialog's own loop.
+        /// </summary>
+        public static void OnDialog<T>(Action<T> answer) where T : Form
         {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && !(f is MaxLonForm));
+                if (dialog == null)
+                    return;
+                timer.Dispose();
+                answer(dialog);
+            };
+            timer.Start();
+        }
+
+        /// <summary>The text of the next message box (Mono keeps it in msgbox_text), which is closed.</summary>
+        public static Func<string> MessageBoxText()
+        {
+            string text = null;
+            OnDialog<Form>(box =>
+            {
+                text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                box.Close();
+            });
+            return () => text;
+        }
+
+        /// <summary>A CP of a block ("device/block") as the network holds it now.</summary>
+        public string Value(string block, string cp)
+        {
+            return (string)Network.FindBlock(block).ConfigProperties[cp].Value;
+        }
+
+        /// <summary>Closes the form as the user does, which saves the block shown, and reads the network file back.</summary>
+        public LcaNetworkFile Close()
+        {
+            Form.Close();
             return new LcaNetworkFile(NetworkPath);
         }
 

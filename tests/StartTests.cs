@@ -17,5 +17,16 @@ namespace MaxLonPlugin.Tests
                 Assert.Equal("MaxLon_IO8", plugin.Form.Text);
             }
         }
+    
+        [Fact]
+        public void DeviceWithoutTheProgramIdIsRefused()
+        {
+            System.Func<string> message = Plugin.MessageBoxText();
+            using (Plugin plugin = new Plugin("device", "Meter1"))
+            {
+                Assert.Equal(PRINOMEX.MaxLon.MaxLonForm.Languagetxt[65], message());
+                Assert.False(plugin.Form.Visible);
+            }
+        }
     }
 }
