@@ -47,6 +47,7 @@ namespace PRINOMEX.MaxLon
                         switch (MaxLonForm.MyUCPT.Name)
                         {
                             case "SCPTmaxSendTime":
+                                panelSunBlndControl.Visible = true;
                                 SunBlndControlLabelMaxSendTime.Visible = true;
                                 SunBlndControlLabelMaxSendTimeSeg.Visible = true;
                                 SunBlndControlValueMaxSendTime.Visible = true;
