@@ -239,6 +239,7 @@ namespace PRINOMEX.MaxLon
 
                 SBALabelMaxSendTime.Top = Pos;
                 SBALabelMaxSendTimeSeg.Top = Pos;
+                SBAValueMaxSendTime.Top = Pos;
 
             }
 
@@ -481,14 +482,14 @@ namespace PRINOMEX.MaxLon
 
             }
 
-            // The easy/expert choice is read from the option file, not from the device. The panel
-            // is shown before the combo selection is set, so the combo's change handler agrees
-            // with it.
+            // The easy/expert choice is read from the option file, not from the device. In easy
+            // mode the combo selection is set while the expert panel is still visible, so the
+            // combo's change handler fills the easy panel from the visible expert rows.
             if (MyCommonFunction.ReadOptionFileEasyConfigMode() == true)
             {
+                cUseSimpleConfig.SelectedItem = MaxLonForm.Languagetxt[489];
                 PanelSunblindActuator.Visible = false;
                 PanelSunblindActuatorEasy.Visible = true;
-                cUseSimpleConfig.SelectedItem = MaxLonForm.Languagetxt[489];
             }
             else
             {
@@ -1072,7 +1073,7 @@ namespace PRINOMEX.MaxLon
 
         /// <summary>
         /// The note is shown for entries 194 and 193 and hidden for 192. Any other selection leaves
-        /// it as it was.
+        /// it as it was. The chosen type is pushed into the expert combo, which Save reads.
         /// </summary>
         private void SBAValueEASYSBType_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -1084,6 +1085,7 @@ namespace PRINOMEX.MaxLon
             else
                 if  ( SBAValueEASYSBType .SelectedItem .ToString() == MaxLonForm.Languagetxt[193] )
                     this.SWTLabelSubBlindNote.Visible = true;
+            this.SBAValueSblndType.SelectedItem = this.SBAValueEASYSBType.SelectedItem;
         }
 
         /// <summary>
