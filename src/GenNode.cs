@@ -133,8 +133,8 @@ namespace PRINOMEX.MaxLon
             GNchLock2.Text = "2";
             GNchLock3.Text = "3";
             GNchLock4.Text = "4";
-            GNchLock5.Text = "6";
-            GNchLock6.Text = "5";
+            GNchLock5.Text = "5";
+            GNchLock6.Text = "6";
             GNchLock7.Text = "7";
             GNchLock8.Text = "8";
         }
@@ -283,8 +283,9 @@ namespace PRINOMEX.MaxLon
                         GNLabelBOTAlarmConfigB.Visible = true;
                         GNValueBOTAlarmConfigG.Visible = true;
                         // The fields are, in order: blink flag, blink time, R, G, B. Blink shows
-                        // as enabled only for the exact token BC_ENABLEBLINK.
-                        string[] LSconfig = MaxLonForm.MyUCPT.Value.ToString().Split(MaxLonForm.delimitersLightScenes);
+                        // as enabled only for the exact token BC_ENABLEBLINK. Like the UART value,
+                        // this splits on spaces only, so a decimal comma stays in the blink time.
+                        string[] LSconfig = MaxLonForm.MyUCPT.Value.ToString().Split(MaxLonForm.delimitersMapMode);
                         if (LSconfig[0]== "BC_ENABLEBLINK")
                         {
                             GNValueBOTAlarmConfigBlinkEnabled.Checked = true;
@@ -598,7 +599,7 @@ namespace PRINOMEX.MaxLon
                             if (!ValuesFromPattern)
                             {
                                 if (GNValueBOTAlarmConfigBlinkEnabled.Checked) valueToWrite = "BC_ENABLEBLINK ";
-                                else valueToWrite = "BC_ENABLEBLINK ";
+                                else valueToWrite = "BC_DISABLEBLINK ";
                                 // Decimal values are appended as decimal text. For example, a
                                 // blink time of 2.5 and a colour of 255, 0, 0 give "BC_ENABLEBLINK
                                 // 2.5 255 0 0".
@@ -1926,6 +1927,7 @@ namespace PRINOMEX.MaxLon
             this.GNcBIRChannelA.Text = "CanalA";
             this.GNcBIRChannelA.UseVisualStyleBackColor = true;
             this.GNcBIRChannelA.Visible = false;
+            this.GNcBIRChannelA.Click += new EventHandler(this.GNcBIRChannelA_Click);
             // 
             // GNcBIRChannelB
             // 
@@ -1938,6 +1940,7 @@ namespace PRINOMEX.MaxLon
             this.GNcBIRChannelB.Text = "CanalB";
             this.GNcBIRChannelB.UseVisualStyleBackColor = true;
             this.GNcBIRChannelB.Visible = false;
+            this.GNcBIRChannelB.Click += new EventHandler(this.GNcBIRChannelB_Click);
             // 
             // GNcBIRBuzzON
             // 
@@ -1952,6 +1955,7 @@ namespace PRINOMEX.MaxLon
             this.GNcBIRBuzzON.Text = "BuzzON";
             this.GNcBIRBuzzON.UseVisualStyleBackColor = true;
             this.GNcBIRBuzzON.Visible = false;
+            this.GNcBIRBuzzON.Click += new EventHandler(this.GNcBIRBuzzON_Click);
             // 
             // GNcBIRBuzzOFF
             // 
@@ -1964,6 +1968,7 @@ namespace PRINOMEX.MaxLon
             this.GNcBIRBuzzOFF.Text = "BuzzOFF";
             this.GNcBIRBuzzOFF.UseVisualStyleBackColor = true;
             this.GNcBIRBuzzOFF.Visible = false;
+            this.GNcBIRBuzzOFF.Click += new EventHandler(this.GNcBIRBuzzOFF_Click);
             // 
             // label3
             // 
