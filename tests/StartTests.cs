@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
+using PRINOMEX.MaxLon;
 using Xunit;
 
 namespace MaxLonPlugin.Tests
@@ -7,24 +8,50 @@ namespace MaxLonPlugin.Tests
     public class StartTests
     {
         [Fact]
-        public void DeviceLaunchListsItsBlocksInTheTree()
+        public void DeviceLaunchListsEachDeviceAndTheLastOnesBlocks()
         {
-            using (Plugin plugin = new Plugin("device", "Room101"))
+            using (Plugin plugin = new Plugin("device", "Room101", "Room102"))
             {
+                Assert.Equal(new[] { "Room101", "Room102" }, plugin.Get<ComboBox>("DevicesList").Items.Cast<string>());
                 TreeView tree = plugin.Get<TreeView>("TreeObjects");
-                Assert.Equal("Node Object", tree.Nodes[0].Text);
-                Assert.Equal(21, tree.Nodes.Count);
+                Assert.Equal(new[] { "Node Object", "Switch 1", "Lamp 1", "Blind 1" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
                 Assert.Equal("MaxLon_IO8", plugin.Form.Text);
             }
         }
-    
+
+        [Fact]
+        public void BlockLaunchOpensItsEditorAtOnce()
+        {
+            using (Plugin plugin = new Plugin("fblock", "Room101/Lamp group"))
+            {
+                Assert.Equal("Lamp group", plugin.Form.Text);
+                Assert.Equal("Lamp group", plugin.Get<Label>("LabelNombreObjeto").Text);
+                Assert.NotNull(plugin.Editor<GroupController>());
+                Assert.Empty(plugin.Get<TreeView>("TreeObjects").Nodes);
+            }
+        }
+
+        [Fact]
+        public void SubsystemLaunchListsTheAcceptedDevicesAndPickingOneShowsItsBlocksAndTheReplication()
+        {
+            using (Plugin plugin = new Plugin("subsystem", "Floor1"))
+            {
+                ComboBox devices = plugin.Get<ComboBox>("DevicesList");
+                Assert.Equal(new[] { "Room101", "Room102" }, devices.Items.Cast<string>());
+                devices.SelectedIndex = 1;
+                Assert.Equal(4, plugin.Get<TreeView>("TreeObjects").Nodes.Count);
+                Assert.True(plugin.Get<Panel>("PanelOpcionesDisponibles").Visible);
+                Assert.Equal(MaxLonForm.Languagetxt[429], plugin.Get<Button>("BReplicCPs").Text);
+            }
+        }
+
         [Fact]
         public void DeviceWithoutTheProgramIdIsRefused()
         {
             System.Func<string> message = Plugin.MessageBoxText();
             using (Plugin plugin = new Plugin("device", "Meter1"))
             {
-                Assert.Equal(PRINOMEX.MaxLon.MaxLonForm.Languagetxt[65], message());
+                Assert.Equal(MaxLonForm.Languagetxt[65], message());
                 Assert.False(plugin.Form.Visible);
             }
         }
