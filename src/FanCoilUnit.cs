@@ -94,14 +94,6 @@ namespace PRINOMEX.MaxLon
 						k = 0;
 						do
 						{
-							// At k == 12, index 12 is past the ten items, so SelectedIndex = 12
-							// would throw if reached. It is reached on every pass, because the
-							// loop runs k up to 12.
-							if (k == 12)
-							{
-								FCUListDisplay.SelectedIndex = 12;
-								FCUListDisplay.SetItemCheckState(j, CheckState.Checked);
-							}
 							// Fields 0, 7 and 8 of the value have no list item. The other ten
 							// fields (1-6 and 9-12) map in order to items 0-9; for example, field
 							// 9 maps to item 6. Save_FanCoilUnit writes zeros back to these same
