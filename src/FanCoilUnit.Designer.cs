@@ -151,6 +151,7 @@ namespace PRINOMEX.MaxLon
 			this.FCUbuttonConfig2.Text = "Config";
 			this.FCUbuttonConfig2.UseVisualStyleBackColor = false;
 			this.FCUbuttonConfig2.Visible = false;
+			this.FCUbuttonConfig2.Click += new System.EventHandler(this.buttonConfig2_Click);
 			//
 			// FCULabelConfig2
 			//
@@ -164,6 +165,7 @@ namespace PRINOMEX.MaxLon
 			this.FCULabelConfig2.Text = "nciConfig";
 			this.FCULabelConfig2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.FCULabelConfig2.Visible = false;
+			this.FCULabelConfig2.MouseHover += new System.EventHandler(this.FCULabelConfig2_MouseHover);
 			//
 			// FCULabelDisplay
 			//
@@ -177,6 +179,7 @@ namespace PRINOMEX.MaxLon
 			this.FCULabelDisplay.Text = "nciDisplay";
 			this.FCULabelDisplay.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.FCULabelDisplay.Visible = false;
+			this.FCULabelDisplay.MouseHover += new System.EventHandler(this.FCULabelDisplay_MouseHover);
 			//
 			// FCULabelTempOffsetGrados
 			//
@@ -202,6 +205,7 @@ namespace PRINOMEX.MaxLon
 			this.FCULabelTempOffset.Text = "nciTempOffset";
 			this.FCULabelTempOffset.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.FCULabelTempOffset.Visible = false;
+			this.FCULabelTempOffset.MouseHover += new System.EventHandler(this.FCULabelTempOffset_MouseHover);
 			//
 			// FCUTempOffset
 			//
@@ -255,6 +259,7 @@ namespace PRINOMEX.MaxLon
 			this.FCULabelDelayTime.Text = "nciDelayTime";
 			this.FCULabelDelayTime.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.FCULabelDelayTime.Visible = false;
+			this.FCULabelDelayTime.MouseHover += new System.EventHandler(this.FCULabelDelayTime_MouseHover);
 			//
 			// FCUDelayTime
 			//
@@ -672,6 +677,7 @@ namespace PRINOMEX.MaxLon
 			this.FCUValue2DefValue.Size = new System.Drawing.Size(50, 21);
 			this.FCUValue2DefValue.TabIndex = 74;
 			this.FCUValue2DefValue.Visible = false;
+			this.FCUValue2DefValue.SelectedIndexChanged += new System.EventHandler(this.FCUValue2DefValue_SelectedIndexChanged);
 			//
 			// FCUTemperaturaHysteresis
 			//
@@ -713,6 +719,7 @@ namespace PRINOMEX.MaxLon
 			this.FCULabelTempHysteresis.Text = "nciTemperatureHysteresis";
 			this.FCULabelTempHysteresis.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.FCULabelTempHysteresis.Visible = false;
+			this.FCULabelTempHysteresis.MouseHover += new System.EventHandler(this.FCULabelTempHysteresis_MouseHover);
 			//
 			// buttonSetPnts
 			//
@@ -726,6 +733,7 @@ namespace PRINOMEX.MaxLon
 			this.buttonSetPnts.Text = "#";
 			this.buttonSetPnts.UseVisualStyleBackColor = false;
 			this.buttonSetPnts.Visible = false;
+			this.buttonSetPnts.Click += new System.EventHandler(this.buttonSetPnts_Click);
 			//
 			// FCULabelSetPnts
 			//
@@ -739,6 +747,7 @@ namespace PRINOMEX.MaxLon
 			this.FCULabelSetPnts.Text = "nciSetPnts";
 			this.FCULabelSetPnts.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.FCULabelSetPnts.Visible = false;
+			this.FCULabelSetPnts.MouseHover += new System.EventHandler(this.FCULabelSetPnts_MouseHover);
 			//
 			// FCULabelConfig
 			//
@@ -752,6 +761,7 @@ namespace PRINOMEX.MaxLon
 			this.FCULabelConfig.Text = "nciConfig";
 			this.FCULabelConfig.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.FCULabelConfig.Visible = false;
+			this.FCULabelConfig.MouseHover += new System.EventHandler(this.FCULabelConfig_MouseHover);
 			//
 			// FCUDefValue1
 			//
@@ -783,6 +793,7 @@ namespace PRINOMEX.MaxLon
 			this.FCULabelDefValue.Text = "nciDefValue";
 			this.FCULabelDefValue.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.FCULabelDefValue.Visible = false;
+			this.FCULabelDefValue.MouseHover += new System.EventHandler(this.FCULabelDefValue_MouseHover);
 			//
 			// FCUMaxRange
 			//
@@ -824,6 +835,7 @@ namespace PRINOMEX.MaxLon
 			this.FCULabelMaxSendTime.Text = "nciMaxSendTime";
 			this.FCULabelMaxSendTime.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.FCULabelMaxSendTime.Visible = false;
+			this.FCULabelMaxSendTime.MouseHover += new System.EventHandler(this.FCULabelMaxSendTime_MouseHover);
 			//
 			// FCULabelMaxRange
 			//
@@ -837,6 +849,7 @@ namespace PRINOMEX.MaxLon
 			this.FCULabelMaxRange.Text = "nciMaxRnge";
 			this.FCULabelMaxRange.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.FCULabelMaxRange.Visible = false;
+			this.FCULabelMaxRange.MouseHover += new System.EventHandler(this.FCULabelMaxRange_MouseHover);
 			//
 			// FCUMaxSendTime
 			//
@@ -878,6 +891,7 @@ namespace PRINOMEX.MaxLon
 			this.FCULabelMinRange.Text = "nciMinRnge";
 			this.FCULabelMinRange.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.FCULabelMinRange.Visible = false;
+			this.FCULabelMinRange.MouseHover += new System.EventHandler(this.FCULabelMinRange_MouseHover);
 			//
 			// FCUMinRange
 			//

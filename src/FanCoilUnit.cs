@@ -125,7 +125,7 @@ namespace PRINOMEX.MaxLon
 						FCUDelayTime.Value = decimal.Parse(MaxLonForm.MyUCPT.Value.ToString());
 						break;
 					case "SCPTsetPnts":
-						FCULabelSetPnts.Visible = true;
+						FCULabelSetPnts.Visible = true; buttonSetPnts.Visible = true;
 						FCULabelOccupiedCool.Visible = true; FCULabelOccupiedCoolTemp.Visible = true;
 						FCULabelOccupiedHeat.Visible = true; FCULabelOccupiedHeatTemp.Visible = true;
 						FCULabelStandbyCool.Visible = true; FCULabelStandbyCoolTemp.Visible = true; FCULabelStandbyHeat.Visible = true;
@@ -545,7 +545,7 @@ namespace PRINOMEX.MaxLon
 
 		private void FCUValue2DefValue_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			// Only ON allows a numeric default. This event is not wired in the designer code.
+			// Only ON allows a numeric default.
 			if (FCUValue2DefValue.SelectedItem.ToString() != "ON") { FCUDefValue1.Enabled = false; }
 			else { FCUDefValue1.Enabled = true; }
 		}
@@ -582,7 +582,7 @@ namespace PRINOMEX.MaxLon
 
 		private void FCULabelMinRange_MouseHover(object sender, EventArgs e)
 		{
-			toolTipFCU.SetToolTip(FCULabelDefValue, "nciMaxRange");
+			toolTipFCU.SetToolTip(FCULabelMinRange, "nciMinRange");
 			toolTipFCU.ShowAlways = true;
 		}
 
@@ -606,7 +606,7 @@ namespace PRINOMEX.MaxLon
 
 		private void FCULabelDisplay_MouseHover(object sender, EventArgs e)
 		{
-			toolTipFCU.SetToolTip(FCULabelConfig, "nciDisplay");
+			toolTipFCU.SetToolTip(FCULabelDisplay, "nciDisplay");
 			toolTipFCU.ShowAlways = true;
 		}
 
