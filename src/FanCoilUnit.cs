@@ -534,13 +534,20 @@ namespace PRINOMEX.MaxLon
 		private void buttonSetPnts_Click(object sender, EventArgs e)
 		{
 			Sub_setPnts aux = new Sub_setPnts();
-			aux.ValueOccupiedCool.Value = decimal.Parse(xFcuSetPnts.OccupiedCool);
-			aux.ValueStandByCool.Value = decimal.Parse(xFcuSetPnts.StandbyCool);
-			aux.ValueUnoccupiedCool.Value = decimal.Parse(xFcuSetPnts.UnoccupiedCool);
-			aux.ValueOccupiedHeat.Value = decimal.Parse(xFcuSetPnts.OccupiedHeat);
-			aux.ValueStandByHeat.Value = decimal.Parse(xFcuSetPnts.StandbyHeat);
-			aux.ValueUnoccupiedHeat.Value = decimal.Parse(xFcuSetPnts.UnoccupiedHeat);
+			aux.ValueOccupiedCool.Value = FCUValueOccupiedCool.Value;
+			aux.ValueStandByCool.Value = FCUValueStandByCool.Value;
+			aux.ValueUnoccupiedCool.Value = FCUValueUnoccupiedCool.Value;
+			aux.ValueOccupiedHeat.Value = FCUValueOccupiedHeat.Value;
+			aux.ValueStandByHeat.Value = FCUValueStandByHeat.Value;
+			aux.ValueUnoccupiedHeat.Value = FCUValueUnoccupiedHeat.Value;
 			aux.ShowDialog();
+			// Save rebuilds SCPTsetPnts from the panel's controls, so the dialog's values go back there.
+			FCUValueOccupiedCool.Value = decimal.Parse(xFcuSetPnts.OccupiedCool);
+			FCUValueStandByCool.Value = decimal.Parse(xFcuSetPnts.StandbyCool);
+			FCUValueUnoccupiedCool.Value = decimal.Parse(xFcuSetPnts.UnoccupiedCool);
+			FCUValueOccupiedHeat.Value = decimal.Parse(xFcuSetPnts.OccupiedHeat);
+			FCUValueStandByHeat.Value = decimal.Parse(xFcuSetPnts.StandbyHeat);
+			FCUValueUnoccupiedHeat.Value = decimal.Parse(xFcuSetPnts.UnoccupiedHeat);
 		}
 
 		private void FCUValue2DefValue_SelectedIndexChanged(object sender, EventArgs e)
