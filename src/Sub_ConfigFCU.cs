@@ -571,11 +571,11 @@ namespace PRINOMEX.MaxLon
         }
 
         /// <summary>
-        /// Leaves FanCoilUnit untouched. Any edits stay in the hidden form's controls.
+        /// Leaves FanCoilUnit untouched.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-            this.Hide();
+            this.DialogResult = DialogResult.Cancel;
         }
 
         /// <summary>
@@ -592,9 +592,8 @@ namespace PRINOMEX.MaxLon
             FanCoilUnit.xSwitchLevels.Lvl2 = this.ValueSwitchLevel2.Value;
             FanCoilUnit.xSwitchLevels.Lvl3 = this.ValueSwitchLevel3.Value;
             FanCoilUnit.xHystTemp = this.ValueTemperaturaHysteresis.Value;
-            // The form is hidden rather than closed, so the same instance and its controls survive
-            // for the next time it is shown.
-            this.Hide();
+            // Ends ShowDialog; under Mono, Hide leaves the owner form disabled.
+            this.DialogResult = DialogResult.OK;
         }
 
         /// <summary>

@@ -7,8 +7,7 @@ using System.Windows.Forms;
 namespace PRINOMEX.MaxLon
 {
 	/// <summary>
-	/// Dialog that edits six setpoints on the shared FanCoilUnit.xFcuSetPnts record; it is hidden,
-	/// not closed, so the same instance can be reused.
+	/// Dialog that edits six setpoints on the shared FanCoilUnit.xFcuSetPnts record.
 	/// </summary>
 	public class Sub_setPnts : Form
 	{
@@ -68,7 +67,8 @@ namespace PRINOMEX.MaxLon
             FanCoilUnit.xFcuSetPnts.StandbyHeat = ValueStandByHeat.Value.ToString();
             FanCoilUnit.xFcuSetPnts.UnoccupiedHeat = ValueUnoccupiedHeat.Value.ToString();
 
-            this.Hide();
+            // Ends ShowDialog; under Mono, Hide leaves the owner form disabled.
+            this.DialogResult = DialogResult.OK;
         }
 
         private void button1_Click(object sender, EventArgs e)
