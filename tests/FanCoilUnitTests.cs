@@ -1,0 +1,107 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Echelon.LNS.Interop;
+using PRINOMEX.MaxLon;
+using Xunit;
+
+namespace MaxLonPlugin.Tests
+{
+    public class FanCoilUnitTests
+    {
+        [Fact]
+        public void ShowsTheBlockPastItsDisplayFlagsAndWritesALimitAnOffsetAFlagAndTheDefaultState()
+        {
+            using (Plugin plugin = new Plugin("fblock", "Room101/Fan coil 1"))
+            {
+                FanCoilUnit fcu = plugin.Editor<FanCoilUnit>();
+                CheckedListBox display = plugin.Get<CheckedListBox>("FCUListDisplay", fcu);
+                // UCPTdisplay "0 1 1 0 0 1 0 0 0 1 0 1 1 ...": fields 1-6 and 9-12 are the ten items.
+                Assert.Equal(new[] { 0, 1, 4, 6, 8, 9 }, display.CheckedIndices.Cast<int>());
+                Assert.Equal(MaxLonForm.Languagetxt[270], display.Items[0]);
+                Assert.Equal(9, plugin.Get<CheckedListBox>("FCUListConfig", fcu).Items.Count);
+                Assert.Equal(21m, fcu.FCUValueOccupiedHeat.Value);
+                Assert.Equal(2.5m, plugin.Get<NumericUpDown>("FCUDelayTime", fcu).Value);
+                Assert.Equal("ON", plugin.Get<ComboBox>("FCUValue2DefValue", fcu).SelectedItem);
+
+                plugin.Get<NumericUpDown>("FCUMaxRange", fcu).Value = 30;
+                plugin.Get<NumericUpDown>("FCUTempOffset", fcu).Value = -1.5m;
+                display.SelectedIndex = 2;
+                display.SetItemChecked(2, true);
+                plugin.Get<ComboBox>("FCUValue2DefValue", fcu).SelectedItem = "OFF";
+                Assert.False(plugin.Get<NumericUpDown>("FCUDefValue1", fcu).Enabled);
+
+                LcaLonMarkObject block = plugin.Close().FindBlock("Room101/Fan coil 1");
+                Assert.Equal("5 30", block.ConfigProperties["UCPTtempLimits"].Value);
+                Assert.Equal("30", block.NetworkVariables["nviSetPoint[0]"].ConfigProperties["SCPTmaxRnge"].Value);
+                Assert.Equal("-1,5", block.ConfigProperties["SCPToffsetTemp"].Value);
+                Assert.Equal("0 1 1 1 0 1 0 0 0 1 0 1 1 0 0 0", block.ConfigProperties["UCPTdisplay"].Value);
+                Assert.Equal("50,0 0", block.ConfigProperties["UCPTdefValue"].Value);
+            }
+        }
+
+        [Fact]
+        public void SetPointDialogOpensOnThePanelValuesAndWhatIsSetThereIsWritten()
+        {
+            using (Plugin plugin = new Plugin("fblock", "Room101/Fan coil 1"))
+            {
+                FanCoilUnit fcu = plugin.Editor<FanCoilUnit>();
+                fcu.FCUValueStandByCool.Value = 26;
+                decimal shown = 0;
+                Plugin.OnDialog<Sub_setPnts>(dialog =>
+                {
+                    shown = dialog.ValueStandByCool.Value;
+                    dialog.ValueOccupiedCool.Value = 24.5m;
+                    dialog.ValueUnoccupiedHeat.Value = 16;
+                    plugin.Get<Button>("button2", dialog).PerformClick();
+                });
+                plugin.Get<Button>("buttonSetPnts", fcu).PerformClick();
+
+                Assert.Equal(26m, shown);
+                Assert.Equal("24.5 26 27.0 21.0 19.0 16", plugin.Close().FindBlock("Room101/Fan coil 1").ConfigProperties["SCPTsetPnts"].Value);
+            }
+        }
+
+        [Fact]
+        public void FanConfigDialogOpensOnTheStoredConfigAndWhatIsSetThereIsWritten()
+        {
+            using (Plugin plugin = new Plugin("fblock", "Room101/Fan coil 2"))
+            {
+                FanCoilUnit fcu = plugin.Editor<FanCoilUnit>();
+                Assert.Equal(6, plugin.Get<CheckedListBox>("FCUListConfig", fcu).Items.Count);
+                decimal shown = 0;
+                Plugin.OnDialog<Sub_ConfigFCU>(dialog =>
+                {
+                    shown = dialog.ValueSwitchLevel2.Value;
+                    dialog.ValueFanLevelTime.Value = 6.5m;
+                    dialog.ValueSwitchLevel3.Value = 95;
+                    plugin.Get<NumericUpDown>("ValueTemperaturaHysteresis", dialog).Value = 3;
+                    dialog.ValueNight_mode.Value = 2;
+                    plugin.Get<Button>("button2", dialog).PerformClick();
+                });
+                plugin.Get<Button>("FCUbuttonConfig2", fcu).PerformClick();
+
+                Assert.Equal(50m, shown);
+                Assert.Equal("6,5 20 50 95 3 5 0 2", plugin.Close().FindBlock("Room101/Fan coil 2").ConfigProperties["UCPTfanConfig"].Value);
+            }
+        }
+
+        [Fact]
+        public void RangeAndDisplayTooltipsGoOnTheirOwnLabels()
+        {
+            using (Plugin plugin = new Plugin("fblock", "Room101/Fan coil 1"))
+            {
+                FanCoilUnit fcu = plugin.Editor<FanCoilUnit>();
+                ToolTip tip = plugin.Get<ToolTip>("toolTipFCU", fcu);
+                MethodInfo hover = typeof(Control).GetMethod("OnMouseHover", BindingFlags.Instance | BindingFlags.NonPublic);
+                hover.Invoke(plugin.Get<Label>("FCULabelMinRange", fcu), new object[] { EventArgs.Empty });
+                hover.Invoke(plugin.Get<Label>("FCULabelDisplay", fcu), new object[] { EventArgs.Empty });
+
+                Assert.Equal("nciMinRange", tip.GetToolTip(plugin.Get<Label>("FCULabelMinRange", fcu)));
+                Assert.Equal("nciDisplay", tip.GetToolTip(plugin.Get<Label>("FCULabelDisplay", fcu)));
+                Assert.Equal("", tip.GetToolTip(plugin.Get<Label>("FCULabelConfig", fcu)));
+            }
+        }
+    }
+}
