@@ -94,14 +94,6 @@ namespace PRINOMEX.MaxLon
 						k = 0;
 						do
 						{
-							// At k == 12, index 12 is past the ten items, so SelectedIndex = 12
-							// would throw if reached. It is reached on every pass, because the
-							// loop runs k up to 12.
-							if (k == 12)
-							{
-								FCUListDisplay.SelectedIndex = 12;
-								FCUListDisplay.SetItemCheckState(j, CheckState.Checked);
-							}
 							// Fields 0, 7 and 8 of the value have no list item. The other ten
 							// fields (1-6 and 9-12) map in order to items 0-9; for example, field
 							// 9 maps to item 6. Save_FanCoilUnit writes zeros back to these same
@@ -133,7 +125,7 @@ namespace PRINOMEX.MaxLon
 						FCUDelayTime.Value = decimal.Parse(MaxLonForm.MyUCPT.Value.ToString());
 						break;
 					case "SCPTsetPnts":
-						FCULabelSetPnts.Visible = true;
+						FCULabelSetPnts.Visible = true; buttonSetPnts.Visible = true;
 						FCULabelOccupiedCool.Visible = true; FCULabelOccupiedCoolTemp.Visible = true;
 						FCULabelOccupiedHeat.Visible = true; FCULabelOccupiedHeatTemp.Visible = true;
 						FCULabelStandbyCool.Visible = true; FCULabelStandbyCoolTemp.Visible = true; FCULabelStandbyHeat.Visible = true;
@@ -542,18 +534,25 @@ namespace PRINOMEX.MaxLon
 		private void buttonSetPnts_Click(object sender, EventArgs e)
 		{
 			Sub_setPnts aux = new Sub_setPnts();
-			aux.ValueOccupiedCool.Value = decimal.Parse(xFcuSetPnts.OccupiedCool);
-			aux.ValueStandByCool.Value = decimal.Parse(xFcuSetPnts.StandbyCool);
-			aux.ValueUnoccupiedCool.Value = decimal.Parse(xFcuSetPnts.UnoccupiedCool);
-			aux.ValueOccupiedHeat.Value = decimal.Parse(xFcuSetPnts.OccupiedHeat);
-			aux.ValueStandByHeat.Value = decimal.Parse(xFcuSetPnts.StandbyHeat);
-			aux.ValueUnoccupiedHeat.Value = decimal.Parse(xFcuSetPnts.UnoccupiedHeat);
+			aux.ValueOccupiedCool.Value = FCUValueOccupiedCool.Value;
+			aux.ValueStandByCool.Value = FCUValueStandByCool.Value;
+			aux.ValueUnoccupiedCool.Value = FCUValueUnoccupiedCool.Value;
+			aux.ValueOccupiedHeat.Value = FCUValueOccupiedHeat.Value;
+			aux.ValueStandByHeat.Value = FCUValueStandByHeat.Value;
+			aux.ValueUnoccupiedHeat.Value = FCUValueUnoccupiedHeat.Value;
 			aux.ShowDialog();
+			// Save rebuilds SCPTsetPnts from the panel's controls, so the dialog's values go back there.
+			FCUValueOccupiedCool.Value = decimal.Parse(xFcuSetPnts.OccupiedCool);
+			FCUValueStandByCool.Value = decimal.Parse(xFcuSetPnts.StandbyCool);
+			FCUValueUnoccupiedCool.Value = decimal.Parse(xFcuSetPnts.UnoccupiedCool);
+			FCUValueOccupiedHeat.Value = decimal.Parse(xFcuSetPnts.OccupiedHeat);
+			FCUValueStandByHeat.Value = decimal.Parse(xFcuSetPnts.StandbyHeat);
+			FCUValueUnoccupiedHeat.Value = decimal.Parse(xFcuSetPnts.UnoccupiedHeat);
 		}
 
 		private void FCUValue2DefValue_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			// Only ON allows a numeric default. This event is not wired in the designer code.
+			// Only ON allows a numeric default.
 			if (FCUValue2DefValue.SelectedItem.ToString() != "ON") { FCUDefValue1.Enabled = false; }
 			else { FCUDefValue1.Enabled = true; }
 		}
@@ -590,7 +589,7 @@ namespace PRINOMEX.MaxLon
 
 		private void FCULabelMinRange_MouseHover(object sender, EventArgs e)
 		{
-			toolTipFCU.SetToolTip(FCULabelDefValue, "nciMaxRange");
+			toolTipFCU.SetToolTip(FCULabelMinRange, "nciMinRange");
 			toolTipFCU.ShowAlways = true;
 		}
 
@@ -614,7 +613,7 @@ namespace PRINOMEX.MaxLon
 
 		private void FCULabelDisplay_MouseHover(object sender, EventArgs e)
 		{
-			toolTipFCU.SetToolTip(FCULabelConfig, "nciDisplay");
+			toolTipFCU.SetToolTip(FCULabelDisplay, "nciDisplay");
 			toolTipFCU.ShowAlways = true;
 		}
 
