@@ -292,13 +292,13 @@ namespace PRINOMEX.MaxLon
         // ********************************************************
         private string translateCLCLearnCfg(string Mode)
         {
-            // Note that 287 stands for "TRUE" and 286 for "FALSE". The reverse mapping in
+            // 286 stands for "TRUE" and 287 for "FALSE". The reverse mapping in
             // CLClearnEnabledFromText uses the same pairing.
             if (Mode == "TRUE")
-                return (MaxLonForm.Languagetxt[287]);
+                return (MaxLonForm.Languagetxt[286]);
 
             else if (Mode == "FALSE")
-                return (MaxLonForm.Languagetxt[286]);
+                return (MaxLonForm.Languagetxt[287]);
             return ("");
         }
 
@@ -470,11 +470,11 @@ namespace PRINOMEX.MaxLon
                         CLCValueLearnEnabled.Visible = true;
 
                         CLCValueLearnEnabled.Items.Clear();
-                        CLCValueLearnEnabled.Items.Add(MaxLonForm.Languagetxt[287]);
-                        // Item order puts the enabled text (287) before the disabled text (286).
+                        CLCValueLearnEnabled.Items.Add(MaxLonForm.Languagetxt[286]);
+                        // Item order puts the enabled text (286) before the disabled text (287).
                         // Saving compares texts, not positions, so the order does not matter for
                         // writing back.
-                        CLCValueLearnEnabled.Items.Add(MaxLonForm.Languagetxt[286]);
+                        CLCValueLearnEnabled.Items.Add(MaxLonForm.Languagetxt[287]);
 
                         CLCValueLearnEnabled.Text = translateCLCLearnCfg(MaxLonForm.MyUCPT.Value.ToString());
                         break;
@@ -524,11 +524,11 @@ namespace PRINOMEX.MaxLon
             string CLClearnEnabledVal = "";
             // Matches the label back to "TRUE" or "FALSE". An unmatched label yields an empty
             // string.
-            if (CLCValueLearnEnabled.SelectedItem.ToString() == MaxLonForm.Languagetxt[287])
+            if (CLCValueLearnEnabled.SelectedItem.ToString() == MaxLonForm.Languagetxt[286])
             {
                 CLClearnEnabledVal = "TRUE";
             }
-            else if (CLCValueLearnEnabled.SelectedItem.ToString() == MaxLonForm.Languagetxt[286])
+            else if (CLCValueLearnEnabled.SelectedItem.ToString() == MaxLonForm.Languagetxt[287])
             {
                 CLClearnEnabledVal = "FALSE";
             }
