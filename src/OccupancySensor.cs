@@ -53,11 +53,12 @@ namespace PRINOMEX.MaxLon
             OCCLabelMaxSendTime.Text = MaxLonForm.Languagetxt[289];
             OCCLabelOccCmdOff.Text = MaxLonForm.Languagetxt[303];
             OCCLabelOccCmdOn.Text = MaxLonForm.Languagetxt[304];
+            OCCLabelAlarmCheckTime.Text = MaxLonForm.Languagetxt[298];
         }
 
         /// <summary>
         /// When ValuesFromPattern is true, every known setting is copied unchanged from the
-        /// template, and the controls are ignored. Settings with names other than the five handled
+        /// template, and the controls are ignored. Settings with names other than the six handled
         /// here are left untouched.
         /// </summary>
         public void Save_OCC(LcaConfigProperties UCPTSPattern, LcaNetworkVariables NVsPattern, bool ValuesFromPattern)
@@ -89,6 +90,16 @@ namespace PRINOMEX.MaxLon
                         if (!ValuesFromPattern)
                         {
                             MaxLonForm.MyUCPT.Value = OCCValueMaxSendTime.Value.ToString();
+                        }
+                        else
+                        {
+                            MaxLonForm.MyUCPT.Value = UCPTPattern.Value;
+                        }
+                        break;
+                    case "UCPTalarmCheckTime":
+                        if (!ValuesFromPattern)
+                        {
+                            MaxLonForm.MyUCPT.Value = OCCValueAlarmCheckTime.Value.ToString();
                         }
                         else
                         {
@@ -178,6 +189,12 @@ namespace PRINOMEX.MaxLon
                         OCCLabelMaxSendTimeSeg.Visible = true;
                         // The range for this box is 0 to 6553.5, in steps of 0.1.
                         OCCValueMaxSendTime.Value = Decimal.Parse(MaxLonForm.MyUCPT.Value.ToString());
+                        break;
+                    case "UCPTalarmCheckTime":
+                        OCCLabelAlarmCheckTime.Visible = true;
+                        OCCValueAlarmCheckTime.Visible = true;
+                        OCCLabelAlarmCheckTimeSeg.Visible = true;
+                        OCCValueAlarmCheckTime.Value = Decimal.Parse(MaxLonForm.MyUCPT.Value.ToString());
                         break;
                     case "UCPTindicator":
                         OCCLabelIndicator.Visible = true;
@@ -467,6 +484,7 @@ namespace PRINOMEX.MaxLon
             this.OCCLabelAlarmCheckTime.Text = "nciAlarmCheckTime";
             this.OCCLabelAlarmCheckTime.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.OCCLabelAlarmCheckTime.Visible = false;
+            this.OCCLabelAlarmCheckTime.MouseHover += new System.EventHandler(this.OCCLabelAlarmCheckTime_MouseHover);
             // 
             // OCCValueAlarmCheckTime
             // 
