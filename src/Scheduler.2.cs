@@ -568,5 +568,114 @@ namespace PRINOMEX.MaxLon
             SCHShowValuesTrack(2, SCHCheckInvalidSched3, SCHGrupoSched3, SCHModeSingleSched3, SCHModeDoubleSched3, SCHTrackIniSched3, SCHTrackFinSched3, SCHTxtOff1TrackSched3, SCHTxtOnTrackSched3, SCHTxtOff2TrackSched3, SCHTrak3HoraIni, SCHTrak3MinIni, SCHTrak3HoraFin, SCHTrak3MinFin);
             SCHShowValuesTrack(3, SCHCheckInvalidSched4, SCHGrupoSched4, SCHModeSingleSched4, SCHModeDoubleSched4, SCHTrackIniSched4, SCHTrackFinSched4, SCHTxtOff1TrackSched4, SCHTxtOnTrackSched4, SCHTxtOff2TrackSched4, SCHTrak4HoraIni, SCHTrak4MinIni, SCHTrak4HoraFin, SCHTrak4MinFin);
         }
+
+        /// <summary>
+        /// Writes back what Show_Scheduler reads, in the same formats: the block's schedules, time
+        /// values, effective period, weekly days and default value, and the value definitions of
+        /// the nvoValue NV. With ValuesFromPattern each property is copied from the pattern one at
+        /// the same position.
+        /// </summary>
+        public void Save_Scheduler(LcaConfigProperties UCPTSPattern, LcaNetworkVariables NVsPattern, bool ValuesFromPattern)
+        {
+            if (ValuesFromPattern == false)
+            {
+                // The tracks and levels on screen go into the tables first. The on and off levels
+                // are the on box and the second off box, which the text handlers keep as whole
+                // numbers.
+                SCHSaveValuesTrack(0, SCHCheckInvalidSched1, SCHTrackIniSched1, SCHTrackFinSched1, int.Parse(SCHTxtOnTrackSched1.Text), int.Parse(SCHTxtOff2TrackSched1.Text));
+                SCHSaveValuesTrack(1, SCHCheckInvalidSched2, SCHTrackIniSched2, SCHTrackFinSched2, int.Parse(SCHTxtOnTrackSched2.Text), int.Parse(SCHTxtOff2TrackSched2.Text));
+                SCHSaveValuesTrack(2, SCHCheckInvalidSched3, SCHTrackIniSched3, SCHTrackFinSched3, int.Parse(SCHTxtOnTrackSched3.Text), int.Parse(SCHTxtOff2TrackSched3.Text));
+                SCHSaveValuesTrack(3, SCHCheckInvalidSched4, SCHTrackIniSched4, SCHTrackFinSched4, int.Parse(SCHTxtOnTrackSched4.Text), int.Parse(SCHTxtOff2TrackSched4.Text));
+            }
+
+            for (var MyCPTCounter = 1; MyCPTCounter <= MaxLonForm.MyUCPTS.Count; MyCPTCounter++)
+            {
+                MaxLonForm.MyUCPT = (LcaConfigProperty)MaxLonForm.MyUCPTS[MyCPTCounter];
+                LcaConfigProperty MyUCPTPattern = (LcaConfigProperty)UCPTSPattern[MyCPTCounter];
+                try
+                {
+                    switch (MaxLonForm.MyUCPT.Name)
+                    {
+                        // Element 2k is "temporal prioridad timerON" of scheduler k, element 2k+1
+                        // carries its timerOFF in the same position.
+                        case "SCPTschedule":
+                            for (int k = 0; k < MaxLonForm.MyUCPT.Dimension; k++)
+                            {
+                                if (ValuesFromPattern) MaxLonForm.MyUCPT.SetElement(k, MyUCPTPattern.GetElement(k));
+                                else if (k % 2 == 0) MaxLonForm.MyUCPT.SetElement(k, xSchedulers[k / 2].temporal + " " + xSchedulers[k / 2].prioridad + " " + xSchedulers[k / 2].timerON);
+                                else MaxLonForm.MyUCPT.SetElement(k, xSchedulers[k / 2].temporal + " " + xSchedulers[k / 2].prioridad + " " + xSchedulers[k / 2].timerOFF);
+                            }
+                            break;
+                        case "SCPTscheduleTimeValue":
+                            for (int k = 0; k < MaxLonForm.MyUCPT.Dimension; k++)
+                            {
+                                if (ValuesFromPattern) MaxLonForm.MyUCPT.SetElement(k, MyUCPTPattern.GetElement(k));
+                                else MaxLonForm.MyUCPT.SetElement(k, xSchedulersTime[k].invalid + " " + xSchedulersTime[k].terminator + " " + xSchedulersTime[k].hour + " " + xSchedulersTime[k].min + " " + xSchedulersTime[k].value);
+                            }
+                            break;
+                        case "SCPTeffectivePeriod":
+                            if (ValuesFromPattern) MaxLonForm.MyUCPT.Value = MyUCPTPattern.Value;
+                            else MaxLonForm.MyUCPT.Value = xSchEffectivePeriod.iniyear + " " + xSchEffectivePeriod.inimonth + " " + xSchEffectivePeriod.iniday + " " + xSchEffectivePeriod.endyear + " " + xSchEffectivePeriod.endmonth + " " + xSchEffectivePeriod.endday;
+                            break;
+                        // Seven day fields from Sunday to Saturday.
+                        case "UCPTweeklySchedule":
+                            for (int k = 0; k < MaxLonForm.MyUCPT.Dimension; k++)
+                            {
+                                if (ValuesFromPattern) MaxLonForm.MyUCPT.SetElement(k, MyUCPTPattern.GetElement(k));
+                                else MaxLonForm.MyUCPT.SetElement(k, xSchWeekly[k].dom + " " + xSchWeekly[k].lun + " " + xSchWeekly[k].mar + " " + xSchWeekly[k].mir + " " + xSchWeekly[k].jue + " " + xSchWeekly[k].vie + " " + xSchWeekly[k].sab);
+                            }
+                            break;
+                        // "<level> <state>", with REC as -1, OFF as 0 and ON as 1.
+                        case "UCPTdefValue":
+                            if (ValuesFromPattern) MaxLonForm.MyUCPT.Value = MyUCPTPattern.Value;
+                            else
+                            {
+                                string State = "1";
+                                if (SCHValue2DefValue.SelectedItem.ToString() == "REC") State = "-1";
+                                else if (SCHValue2DefValue.SelectedItem.ToString() == "OFF") State = "0";
+                                MaxLonForm.MyUCPT.Value = SCHDefValue1.Value.ToString() + " " + State;
+                            }
+                            break;
+                        default:
+                            break;
+                    }
+                }
+                catch (Exception Ex)
+                {
+                    MessageBox.Show(Ex.ToString());
+                }
+            }
+
+            for (var MyNVsCounter = 1; MyNVsCounter <= MaxLonForm.MyNVs.Count; MyNVsCounter++)
+            {
+                MaxLonForm.MyNV = (LcaNetworkVariable)MaxLonForm.MyNVs[MyNVsCounter];
+                LcaNetworkVariable MyNVPattern = (LcaNetworkVariable)NVsPattern[MyNVsCounter];
+                if (MaxLonForm.MyNV.ProgrammaticName.ToString().Contains("nvoValue"))
+                {
+                    MaxLonForm.MyNVUCPTS = (LcaConfigProperties)MaxLonForm.MyNV.ConfigProperties;
+                    LcaConfigProperties MyNVUCPTSPattern = (LcaConfigProperties)MyNVPattern.ConfigProperties;
+                    for (var MyCPTCounter = 1; MyCPTCounter <= MaxLonForm.MyNVUCPTS.Count; MyCPTCounter++)
+                    {
+                        MaxLonForm.MyNVUCPT = (LcaConfigProperty)MaxLonForm.MyNVUCPTS[MyCPTCounter];
+                        LcaConfigProperty MyNVUCPTPattern = (LcaConfigProperty)MyNVUCPTSPattern[MyCPTCounter];
+                        try
+                        {
+                            // A lux element is the level alone, any other a level and a state.
+                            if (MaxLonForm.MyNVUCPT.Name == "SCPTvalueDefinition")
+                                for (int k = 0; k < MaxLonForm.MyNVUCPT.Dimension; k++)
+                                {
+                                    if (ValuesFromPattern) MaxLonForm.MyNVUCPT.SetElement(k, MyNVUCPTPattern.GetElement(k));
+                                    else if (Sched_Lux) MaxLonForm.MyNVUCPT.SetElement(k, xSchValueDefinition[k].value);
+                                    else MaxLonForm.MyNVUCPT.SetElement(k, xSchValueDefinition[k].value + " " + xSchValueDefinition[k].state);
+                                }
+                        }
+                        catch (Exception Ex)
+                        {
+                            MessageBox.Show(Ex.ToString());
+                        }
+                    }
+                }
+            }
+        }
     }
 }
