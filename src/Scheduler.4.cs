@@ -400,6 +400,14 @@ namespace PRINOMEX.MaxLon
         }
 
         /// <summary>
+        /// Only the end is refreshed here, so the stored start date stays as it was.
+        /// </summary>
+        private void SCHEndEffectivePeriod_ValueChanged(object sender, EventArgs e)
+        {
+            SCHEffectivePeriodChanged(false, true);
+        }
+
+        /// <summary>
         /// Each schedule owns two neighbouring entries in xSchWeekly, at Sched*2 and Sched*2+1, and
         /// every weekday field of both entries is set together. A ticked day stores each entry's
         /// own index as text; an unticked day stores 0xffff, which is the text "65535". For

@@ -365,7 +365,7 @@ namespace PRINOMEX.MaxLon
             this.SCHTrak1MinIni.Size = new System.Drawing.Size(26, 20);
             this.SCHTrak1MinIni.TabIndex = 155;
             this.SCHTrak1MinIni.Text = "00";
-            this.SCHTrak1MinIni.TextChanged += new System.EventHandler(this.SCHTrak1MinIni_MouseLeave);
+            this.SCHTrak1MinIni.TextChanged += new System.EventHandler(this.SCHTrak1MinIni_TextChanged);
             this.SCHTrak1MinIni.MouseLeave += new System.EventHandler(this.SCHTrak1MinIni_MouseLeave);
             this.SCHTrak1MinIni.MouseMove += new System.Windows.Forms.MouseEventHandler(this.SCHTrak1MinIni_MouseMove);
             this.SCHTrak1MinIni.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.SCHTrak1MinIni_KeyPress);
@@ -1288,6 +1288,7 @@ namespace PRINOMEX.MaxLon
             this.SCHEndEffectivePeriod.Size = new System.Drawing.Size(93, 20);
             this.SCHEndEffectivePeriod.TabIndex = 172;
             this.SCHEndEffectivePeriod.Value = new System.DateTime(2012, 10, 19, 0, 0, 0, 0);
+            this.SCHEndEffectivePeriod.ValueChanged += new System.EventHandler(this.SCHEndEffectivePeriod_ValueChanged);
             // 
             // SCHStartEffectivePeriod
             // 
