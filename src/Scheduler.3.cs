@@ -224,12 +224,12 @@ namespace PRINOMEX.MaxLon
             ModeSingle.Refresh();
             ModeDouble.Refresh();
             // A level whose state is not "1" is shown as 0, which matches how SCHSaveValuesTrack
-            // writes state "0" for a zero level.
-            if (xSchValueDefinition[IdScheduler * 2].state == "1")
+            // writes state "0" for a zero level. Lux levels carry no state and are shown as read.
+            if (Sched_Lux || xSchValueDefinition[IdScheduler * 2].state == "1")
                 Bon.Text = xSchValueDefinition[IdScheduler * 2].value;
             else
                 Bon.Text = "0";
-            if (xSchValueDefinition[(IdScheduler * 2) + 1].state == "1")
+            if (Sched_Lux || xSchValueDefinition[(IdScheduler * 2) + 1].state == "1")
                 Boff2.Text = xSchValueDefinition[(IdScheduler * 2) + 1].value;
             else
                 Boff2.Text = "0";
