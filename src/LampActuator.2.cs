@@ -543,6 +543,7 @@ namespace PRINOMEX.MaxLon
                 PanelLampActuator.Controls[i].Visible = false;
             }
             Inizialized = false;
+            xLaNVTypes = new NVTypesFB[2];
             // The first pass reads the configuration properties and reveals the rows that load.
             // The second pass only restacks the visible rows and recomputes the rows whose
             // visibility depends on the NV type.

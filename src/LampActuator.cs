@@ -150,27 +150,27 @@ namespace PRINOMEX.MaxLon
 
         /// <summary>
         /// These arrays are static, so every LampActuator panel in the process shares one copy. A
-        /// change made through one panel is seen by all the others. Static fields stay null until
-        /// assigned, so reading them before that throws.
+        /// change made through one panel is seen by all the others. Ten light scenes.
         /// </summary>
-        public static LampActuator.lalightscenes[] xLaLightScenes;
+        public static LampActuator.lalightscenes[] xLaLightScenes = new LampActuator.lalightscenes[10];
         /// <summary>
-        /// This is static and shared like the other arrays, and it is null until assigned.
+        /// The same delimiters as MaxLonForm's.
         /// </summary>
-        public static char[] delimitersLightScenes;
+        public static char[] delimitersLightScenes = MaxLonForm.delimitersLightScenes;
 
-        public static char[] delimitersGroup;
-        public static char[] delimitersMapMode;
-        public static char[] delimitersCountMode;
+        public static char[] delimitersGroup = MaxLonForm.delimitersGroup;
+        public static char[] delimitersMapMode = MaxLonForm.delimitersMapMode;
+        public static char[] delimitersCountMode = MaxLonForm.delimitersCountMode;
 
         /// <summary>
         /// This is shared across instances in the same way as xLaLightScenes, so keep its lifetime
         /// and contents consistent with that array.
         /// </summary>
-        public static LampActuator.RGBlightscenes[] xRGBLightScenes;
+        public static LampActuator.RGBlightscenes[] xRGBLightScenes = new LampActuator.RGBlightscenes[10];
 
         /// <summary>
-        /// This is a static table shared by every panel, and it is null until assigned.
+        /// This is a static table shared by every panel: entries 0 and 1 hold the type of the
+        /// shown block's nviLaRGBInput, created anew by Init_Show_LampActuator.
         /// </summary>
         public static NVTypesFB[] xLaNVTypes;
 
