@@ -57,9 +57,8 @@ namespace PRINOMEX.MaxLon
                                                 // into the textual form assigned to SCPTnvType.
                                                 MyCommonFunction.TraduceNVType(SLAValueNvType.Text, ref xLaNVTypes[0]);
                                                 // The result reads like "PID ..., Scope ..., Index
-                                                // ..., <category>, <size> bytes, A=..., B=..., C=
-                                                // ...". The separators and the space after "C=" are
-                                                // part of the string as written.
+                                                // ..., <category>, <size> bytes, A=..., B=..., C=...",
+                                                // the form the show code splits.
                                                 MaxLonForm.MyNVUCPT.Value = "PID " + xLaNVTypes[0].PId +
                                                                             ", Scope " + xLaNVTypes[0].scope +
                                                                             ", Index " + xLaNVTypes[0].nv_Index +
@@ -67,7 +66,7 @@ namespace PRINOMEX.MaxLon
                                                                             ", " + xLaNVTypes[0].nv_size + " bytes" +
                                                                             ", A=" + xLaNVTypes[0].nv_factorA +
                                                                             ", B=" + xLaNVTypes[0].nv_factorB +
-                                                                            ", C= " + xLaNVTypes[0].nv_factorC;
+                                                                            ", C=" + xLaNVTypes[0].nv_factorC;
                                             }
                                             catch (Exception ex)
                                             {
@@ -125,7 +124,7 @@ namespace PRINOMEX.MaxLon
                                                                                 ", " + xLaNVTypes[0].nv_size + " bytes" +
                                                                                 ", A=" + xLaNVTypes[0].nv_factorA +
                                                                                 ", B=" + xLaNVTypes[0].nv_factorB +
-                                                                                ", C= " + xLaNVTypes[0].nv_factorC;
+                                                                                ", C=" + xLaNVTypes[0].nv_factorC;
                                                 }
                                                 catch (Exception ex)
                                                 {
@@ -745,6 +744,7 @@ namespace PRINOMEX.MaxLon
                                     }
                                 }
                                 break;
+                            case "UCPTfeedBackDly":
                             case "UCPTfeedbackDly":
                                 if (SLAValueFeedbackDly.Visible == true)
                                 {
