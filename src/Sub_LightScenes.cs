@@ -192,8 +192,8 @@ namespace PRINOMEX.MaxLon
 		}
 
 		/// <summary>
-		/// OK writes every enabled flag, value and state back to the scene array, then hides the
-		/// dialog without disposing it.
+		/// OK writes every enabled flag, value and state back to the scene array, then closes the
+		/// dialog, which ends the modal loop (under Mono, Hide would leave the owner disabled).
 		/// </summary>
 		private void button2_Click(object sender, EventArgs e)
 		{
@@ -232,7 +232,7 @@ namespace PRINOMEX.MaxLon
 			MaxLon.LampActuator.xLaLightScenes[7].State = this.LSCStateScene8.Value.ToString();
 			MaxLon.LampActuator.xLaLightScenes[8].State = this.LSCStateScene9.Value.ToString();
 			MaxLon.LampActuator.xLaLightScenes[9].State = this.LSCStateScene10.Value.ToString();
-			this.Hide();
+			this.Close();
 		}
 
 		/// <summary>

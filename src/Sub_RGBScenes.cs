@@ -193,9 +193,8 @@ namespace PRINOMEX.MaxLon
             LampActuator.xRGBLightScenes[9].B = LSCValueScene10B.Value;
 
 
-            // Hide rather than Close keeps this form instance and its control values alive, so the
-            // same object can be shown again with the last entries still in place.
-            Hide();
+            // Close ends the modal loop; under Mono, Hide would leave the owner form disabled.
+            Close();
         }
 
         private void button1_Click(object sender, System.EventArgs e)
