@@ -26,9 +26,9 @@ namespace PRINOMEX.MaxLon
                 {
                     if (SWTValueNvType.SelectedItem.ToString() != "NotUsed")
                     {
-                        // The minimum field is filled from the SCPTmaxRnge property, displayed in
+                        // The minimum field is filled from the SCPTminRnge property, displayed in
                         // the selected NV type's format.
-                        MaxLonForm.MyNVUCPT = (LcaConfigProperty)MaxLonForm.MyNVUCPTS["SCPTmaxRnge"];
+                        MaxLonForm.MyNVUCPT = (LcaConfigProperty)MaxLonForm.MyNVUCPTS["SCPTminRnge"];
                         MaxLonForm.MyNVUCPT.FormatName = SWTValueNvType.Text;
                         SWTValueMinRnge.Text = MaxLonForm.MyNVUCPT.Value.ToString();
                         // Sets FormatName back to SNVT_volt_f after reading, so later reads of
