@@ -410,7 +410,7 @@ namespace PRINOMEX.MaxLon
 
     private void SWTLabelScenePrimary_MouseHover(object sender, System.EventArgs e)
     {
-      this.toolTipSW.SetToolTip(SWTLabelInputConnection, "nciScenePrimary");
+      this.toolTipSW.SetToolTip(SWTLabelScenePrimary, "nciScenePrimary");
       this.toolTipSW.ShowAlways = true;
     }
     private void SWTLabelSceneSecondary_MouseHover(object sender, System.EventArgs e)
@@ -498,7 +498,7 @@ namespace PRINOMEX.MaxLon
       }
       else if (SwitchValueFromText(SWTValueShortEvent.Text) == "EV_TOGGLE")
       {
-        if (SwitchValueFromText(SWTValueHoldEvent.Text) == "EV_TOGGLEB")
+        if (SwitchValueFromText(SWTValueHoldEvent.Text) == "EV_TOGGLE_B")
         {
           //LightPush
           SWTVaueInputUse.SelectedItem = MaxLonForm.Languagetxt[491];
@@ -511,7 +511,7 @@ namespace PRINOMEX.MaxLon
           SWTValueEasyConfig1InputUse.SelectedItem = (MaxLonForm.Languagetxt[494]);
         }
       }
-      else if (SwitchValueFromText(SWTValueOnEvent.Text) == "EV_RECALL_SCENEPRIAMRY" && SwitchValueFromText(SWTValueOnEvent.Text) != "EV_RECALL_SCENESECONDARY")
+      else if (SwitchValueFromText(SWTValueOnEvent.Text) == "EV_RECALL_SCENEPRIAMRY" && SwitchValueFromText(SWTValueOffEvent.Text) != "EV_RECALL_SCENESECONDARY")
       {
         //Scene 1
         SWTVaueInputUse.SelectedItem = MaxLonForm.Languagetxt[491];
@@ -526,7 +526,7 @@ namespace PRINOMEX.MaxLon
         // closed/open
         SWTValueEasyConfig2InputUse.SelectedItem = SWTValueInputConnection.SelectedItem.ToString();
       }
-      else if (SwitchValueFromText(SWTValueOnEvent.Text) == "EV_RECALL_SCENEPRIAMRY" && SwitchValueFromText(SWTValueOnEvent.Text) == "EV_RECALL_SCENESECONDARY")
+      else if (SwitchValueFromText(SWTValueOnEvent.Text) == "EV_RECALL_SCENEPRIAMRY" && SwitchValueFromText(SWTValueOffEvent.Text) == "EV_RECALL_SCENESECONDARY")
       {
         //Scene
         SWTVaueInputUse.SelectedItem = MaxLonForm.Languagetxt[492];
