@@ -187,6 +187,7 @@ namespace PRINOMEX.MaxLon {
             this.SWTValueToggleAction.Size = new System.Drawing.Size(219, 21);
             this.SWTValueToggleAction.TabIndex = 224;
             this.SWTValueToggleAction.Visible = false;
+            this.SWTValueToggleAction.MouseHover += new System.EventHandler(this.SWTValueToggleAction_MouseHover);
             // 
             // SWTLabelToggleAction
             // 
@@ -200,6 +201,7 @@ namespace PRINOMEX.MaxLon {
             this.SWTLabelToggleAction.Text = "nciToggleAction";
             this.SWTLabelToggleAction.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.SWTLabelToggleAction.Visible = false;
+            this.SWTLabelToggleAction.MouseHover += new System.EventHandler(this.SWTLabelToggleAction_MouseHover);
             // 
             // SWTLabelSceneSecondary
             // 
@@ -213,6 +215,7 @@ namespace PRINOMEX.MaxLon {
             this.SWTLabelSceneSecondary.Text = "nciSceneSecondary";
             this.SWTLabelSceneSecondary.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.SWTLabelSceneSecondary.Visible = false;
+            this.SWTLabelSceneSecondary.MouseHover += new System.EventHandler(this.SWTLabelSceneSecondary_MouseHover);
             // 
             // SWTValueSceneSecondary
             // 
@@ -256,6 +259,7 @@ namespace PRINOMEX.MaxLon {
             this.SWTValueOccCmdOn.Size = new System.Drawing.Size(219, 21);
             this.SWTValueOccCmdOn.TabIndex = 220;
             this.SWTValueOccCmdOn.Visible = false;
+            this.SWTValueOccCmdOn.MouseHover += new System.EventHandler(this.SWTValueOccCmdOn_MouseHover);
             // 
             // SWTLabelOccCmdOn
             // 
@@ -269,6 +273,7 @@ namespace PRINOMEX.MaxLon {
             this.SWTLabelOccCmdOn.Text = "nciOccCmdOn";
             this.SWTLabelOccCmdOn.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.SWTLabelOccCmdOn.Visible = false;
+            this.SWTLabelOccCmdOn.MouseHover += new System.EventHandler(this.SWTLabelOccCmdOn_MouseHover);
             // 
             // SWTValueOccCmdOff
             // 
@@ -286,6 +291,7 @@ namespace PRINOMEX.MaxLon {
             this.SWTValueOccCmdOff.Size = new System.Drawing.Size(219, 21);
             this.SWTValueOccCmdOff.TabIndex = 218;
             this.SWTValueOccCmdOff.Visible = false;
+            this.SWTValueOccCmdOff.MouseHover += new System.EventHandler(this.SWTValueOccCmdOff_MouseHover);
             // 
             // SWTLabelOccCmdOff
             // 
@@ -299,6 +305,7 @@ namespace PRINOMEX.MaxLon {
             this.SWTLabelOccCmdOff.Text = "nciOccCmdOff";
             this.SWTLabelOccCmdOff.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.SWTLabelOccCmdOff.Visible = false;
+            this.SWTLabelOccCmdOff.MouseHover += new System.EventHandler(this.SWTLabelOccCmdOff_MouseHover);
             // 
             // SWTLabelOffDelaySec
             // 
@@ -351,6 +358,7 @@ namespace PRINOMEX.MaxLon {
             this.SWTLabelOnDelay.Text = "nciOnDelay";
             this.SWTLabelOnDelay.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.SWTLabelOnDelay.Visible = false;
+            this.SWTLabelOnDelay.MouseHover += new System.EventHandler(this.SWTLabelOnDelay_MouseHover);
             // 
             // SWTLabelOffDelay
             // 
@@ -364,6 +372,7 @@ namespace PRINOMEX.MaxLon {
             this.SWTLabelOffDelay.Text = "nciOffDelay";
             this.SWTLabelOffDelay.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.SWTLabelOffDelay.Visible = false;
+            this.SWTLabelOffDelay.MouseHover += new System.EventHandler(this.SWTLabelOffDelay_MouseHover);
             // 
             // SWTValueOnDelay
             // 
@@ -404,6 +413,7 @@ namespace PRINOMEX.MaxLon {
             this.SWTLabelScenePrimary.Text = "nciScenePrimary";
             this.SWTLabelScenePrimary.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.SWTLabelScenePrimary.Visible = false;
+            this.SWTLabelScenePrimary.MouseHover += new System.EventHandler(this.SWTLabelScenePrimary_MouseHover);
             // 
             // SWTValueScenePrimary
             // 
@@ -440,6 +450,7 @@ namespace PRINOMEX.MaxLon {
             this.SWTLabelMinRnge.Size = new System.Drawing.Size(64, 13);
             this.SWTLabelMinRnge.TabIndex = 208;
             this.SWTLabelMinRnge.Text = "nciMinRnge";
+            this.SWTLabelMinRnge.MouseHover += new System.EventHandler(this.SWTLabelMinRnge_MouseHover);
             // 
             // SWTLabelMaxRnge
             // 
@@ -450,6 +461,7 @@ namespace PRINOMEX.MaxLon {
             this.SWTLabelMaxRnge.Size = new System.Drawing.Size(67, 13);
             this.SWTLabelMaxRnge.TabIndex = 207;
             this.SWTLabelMaxRnge.Text = "nciMaxRnge";
+            this.SWTLabelMaxRnge.MouseHover += new System.EventHandler(this.SWTLabelMaxRnge_MouseHover);
             // 
             // SWTValueMinRnge
             // 
