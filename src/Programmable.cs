@@ -1518,9 +1518,9 @@ namespace PRINOMEX.MaxLon
         }
       }
 
-      // MyUCPTS is still whatever the last ObtainProgramLine call loaded. The visibility and
-      // values set here therefore come from the configuration properties of the last programmable
-      // block in the interface.
+      // ObtainProgramLine left MyUCPTS on the last programmable block, so it is set back to the
+      // shown block: the visibility and values set here come from its own properties.
+      MaxLonForm.MyUCPTS = (LcaConfigProperties) FuncBlock.ConfigProperties;
       for (int Index = 1; Index <= MaxLonForm.MyUCPTS.Count; ++Index)
       {
         MaxLonForm.MyUCPT = (LcaConfigProperty) MaxLonForm.MyUCPTS[(object) Index];
