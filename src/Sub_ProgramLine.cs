@@ -736,7 +736,7 @@ namespace PRINOMEX.MaxLon {
 					Programmable.xPbProgramableBF[Programmable.IdSelectedProgLine.BF].ProgLine[Programmable.IdSelectedProgLine.Line].actEvento = "PEV_NUL";
 				}
 			}//if
-			this.Hide();
+			this.Close();
 		}
 
         /// <summary>
@@ -776,7 +776,7 @@ namespace PRINOMEX.MaxLon {
 			Programmable.xPbProgramableBF[Programmable.IdSelectedProgLine.BF].ProgLine[Programmable.IdSelectedProgLine.Line].asigVariable = ValueVariableAsignacion.Value.ToString();
 			Programmable.xPbProgramableBF[Programmable.IdSelectedProgLine.BF].ProgLine[Programmable.IdSelectedProgLine.Line].asigBF = ValueBFAsignacion.Value.ToString();
 
-			this.Hide();
+			this.Close();
 		}
 
 	
@@ -1492,7 +1492,7 @@ namespace PRINOMEX.MaxLon {
 		/// and their change handlers can reset the operand limits and values. The operands are
 		/// therefore saved first and restored after the refill. They are restored before
 		/// CheckEvento and CheckFuncion so that those can apply the limits for the restored
-		/// function. The call blocks until the dialog is hidden.
+		/// function. The call blocks until the dialog is closed.
 		/// </summary>
 		public void ShowProgramLine(){
 			int Temp1, Temp2;
