@@ -1,0 +1,129 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Echelon.LNS.Interop;
+using PRINOMEX.MaxLon;
+using Xunit;
+
+namespace MaxLonPlugin.Tests
+{
+    public class ProgrammableTests
+    {
+        [Fact]
+        public void ShowsTheTimingsOfTheShownBlockAndWritesAChangedOne()
+        {
+            // "Program 1" is not the last programmable block of Room101: its own values, not those
+            // of "Program 2", are shown and written back.
+            using (Plugin plugin = new Plugin("fblock", "Room101/Program 1"))
+            {
+                Programmable editor = plugin.Editor<Programmable>();
+                NumericUpDown repeat = plugin.Get<NumericUpDown>("PBValueRepeatTime", editor);
+                Assert.Equal(0.5m, repeat.Value);
+                Assert.Equal(1.0m, plugin.Get<NumericUpDown>("PBValueShortHoldTime", editor).Value);
+                Assert.Equal("ON", plugin.Get<ComboBox>("PBValue2DefValue", editor).SelectedItem);
+                repeat.Value = 2.5m;
+                LcaConfigProperties cps = plugin.Close().FindBlock("Room101/Program 1").ConfigProperties;
+                Assert.Equal("2,5", cps["UCPTrepeatTime"].Value);
+                Assert.Equal("1,0", cps["UCPTshortHoldTime"].Value);
+                Assert.Equal("50,0 1", cps["UCPTdefValue"].Value);
+            }
+        }
+
+        [Fact]
+        public void LinesAddedEditedAndAddedToIfAndElseAreWrittenAndReadBack()
+        {
+            using (Plugin plugin = new Plugin("device", "Room101"))
+            {
+                plugin.Pick("Program 1");
+                ListBox list = plugin.Get<ListBox>("PBListProgramableLine", plugin.Editor<Programmable>());
+                // Add: a new line on the first free element.
+                EditLine(plugin, "PBButtonAceptar", -1, d =>
+                {
+                    d.ValueEvento.SelectedItem = MaxLonForm.Languagetxt[169] + "3";
+                    d.ValueFuncion.SelectedItem = MaxLonForm.Languagetxt[179];
+                    d.ValueVariableAsignacion.Value = 2;
+                    d.ValueBFAsignacion.Value = 1;
+                    d.ValueParam1.Value = 100;
+                    d.ValueParam2.Value = 1;
+                });
+                // Edit the first line (row 0).
+                EditLine(plugin, "PBButtonEditar", 0, d => d.ValueParam1.Value = 50);
+                // Row 1 is the condition: its then-branch fires PEV_USR1, its else-branch PEV_USR2.
+                EditLine(plugin, "PBButtonAddIf", 1, d =>
+                {
+                    d.ValueFuncion.SelectedItem = MaxLonForm.Languagetxt[179];
+                    d.ValueVariableAsignacion.Value = 1;
+                    d.ValueParam1.Value = 200;
+                    d.ValueParam2.Value = 1;
+                });
+                EditLine(plugin, "PBButtonAddElse", 1, d =>
+                {
+                    d.ValueFuncion.SelectedItem = MaxLonForm.Languagetxt[183];
+                    d.ValorVariableRef.Value = 1;
+                });
+
+                plugin.Pick("Program 2");
+                plugin.Pick("Program 1");
+                list = plugin.Get<ListBox>("PBListProgramableLine", plugin.Editor<Programmable>());
+                string[] rows = list.Items.Cast<string>().ToArray();
+                Assert.Equal(6, rows.Length);
+                Assert.StartsWith("If", rows[2].Trim());
+                Assert.StartsWith("Else", rows[3].Trim());
+                Assert.Contains(".TIMER2 = 0", rows[3]);
+                Assert.Equal(MaxLonForm.Languagetxt[49], rows[4]);
+
+                LcaConfigProperty lines = plugin.Close().FindBlock("Room101/Program 1").ConfigProperties["UCPTprogramLine"];
+                Assert.Equal("PEV_ACT_IN1 0 PFUNC_SET_NV 0 0 50 0 0 0", lines.GetElement(0));
+                Assert.Equal("PEV_ALWAYS 0 PFUNC_IF_NVEQ_TOVAL 4 0 1 0 0 1", lines.GetElement(1));
+                Assert.Equal("PEV_ACT_IN3 0 PFUNC_SET_NV 0 0 100 1 2 1", lines.GetElement(2));
+                Assert.Equal("PEV_USR1 0 PFUNC_SET_NV 0 0 200 1 1 0", lines.GetElement(3));
+                Assert.Equal("PEV_USR2 0 PFUNC_STOP_TIMER 1 0 0 0 0 0", lines.GetElement(4));
+                Assert.Equal("PEV_NUL 0 PFUNC_NUL 0 0 0 0 0 0", lines.GetElement(5));
+            }
+        }
+
+        [Fact]
+        public void AChangedNVTypeIsWrittenAndReadBack()
+        {
+            using (Plugin plugin = new Plugin("device", "Room101"))
+            {
+                plugin.Pick("Program 2");
+                Sub_NVTypes types = OpenNVTypes(plugin);
+                Assert.Equal("SNVT_switch", plugin.Get<ComboBox>("NVTValueNvo1", types).SelectedItem);
+                Assert.Equal("SNVT_hvac_mode", plugin.Get<ComboBox>("NVTValueNvi2", types).SelectedItem);
+                plugin.Get<ComboBox>("NVTValueNvo1", types).SelectedItem = "SNVT_lux";
+                plugin.Get<Button>("button2", types).PerformClick();
+
+                plugin.Pick("Program 1");
+                LcaNetworkVariables nvs = plugin.Network.FindBlock("Room101/Program 2").NetworkVariables;
+                Assert.Equal("PID 0:0:0:0:0:0:0:0, Scope 0, Index 79, NVT_CAT_UNSIGNED_LONG, 2 bytes, A=1, B=0, C=0", nvs["nvoCHValueA"].ConfigProperties["SCPTnvType"].Value);
+                Assert.Equal("PID 0:0:0:0:0:0:0:0, Scope 0, Index 108, NVT_CAT_ENUM, 1 bytes, A=1, B=0, C=0", nvs["nviCHValueB"].ConfigProperties["SCPTnvType"].Value);
+
+                plugin.Pick("Program 2");
+                types = OpenNVTypes(plugin);
+                Assert.Equal("SNVT_lux", plugin.Get<ComboBox>("NVTValueNvo1", types).SelectedItem);
+                types.Close();
+            }
+        }
+
+        /// <summary>Selects a row (unless row is -1), clicks an editor button and answers the line dialog with OK.</summary>
+        private static void EditLine(Plugin plugin, string button, int row, Action<Sub_ProgramLine> set)
+        {
+            Programmable editor = plugin.Editor<Programmable>();
+            if (row >= 0)
+                plugin.Get<ListBox>("PBListProgramableLine", editor).SelectedIndex = row;
+            Plugin.OnDialog<Sub_ProgramLine>(d =>
+            {
+                set(d);
+                plugin.Get<Button>("button2", d).PerformClick();
+            });
+            plugin.Get<Button>(button, editor).PerformClick();
+        }
+
+        private static Sub_NVTypes OpenNVTypes(Plugin plugin)
+        {
+            plugin.Get<Button>("PBButtonNVTypes", plugin.Editor<Programmable>()).PerformClick();
+            return Application.OpenForms.OfType<Sub_NVTypes>().Single(f => f.Visible);
+        }
+    }
+}
