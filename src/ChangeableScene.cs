@@ -62,11 +62,12 @@ namespace PRINOMEX.MaxLon
             ApliLanguage();
             
             // Each output gets fresh eight-entry arrays so Show_Scene and the sub-form can index
-            // scenes 0 to 7 without a null check.
+            // scenes 0 to 7 without a null check; the values start empty ("", not null), as the
+            // type combo handlers fired in Show_Scene convert them before they are read.
             for (int i = 0; i < 8; i++)
             {
                 xChangeableNvScenes[i].Enabled = new bool[8];
-                xChangeableNvScenes[i].Value = new string[8];
+                xChangeableNvScenes[i].Value = new string[] { "", "", "", "", "", "", "", "" };
             }
         }
 
