@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
+using Echelon.LNS.Interop;
 using PRINOMEX.MaxLon;
 using Xunit;
 
@@ -22,6 +23,49 @@ namespace MaxLonPlugin.Tests
                 Assert.Equal("100,0 1", ChangeableScene.xChangeableNvScenes[0].Value[0]);
                 Assert.Equal("SC_RECALL 3", ChangeableScene.xChangeableNvScenes[1].Value[0]);
                 Assert.Equal("HVAC_HEAT", ChangeableScene.xChangeableNvScenes[2].Value[1]);
+            }
+        }
+
+        [Fact]
+        public void FlagAndValueEditedInTheSceneDialogAndTheSceneNumberAreWrittenOnClose()
+        {
+            using (Plugin plugin = new Plugin("fblock", "Room101/Scene 1"))
+            {
+                ChangeableScene editor = plugin.Editor<ChangeableScene>();
+                plugin.Get<NumericUpDown>("SCNCHValueSceneNumber", editor).Value = 9;
+                plugin.Get<Button>("SCNCHButSCNVal2Config", editor).PerformClick();
+                Sub_ChangeableNvScenes dialog = Application.OpenForms.OfType<Sub_ChangeableNvScenes>().Single(f => f.Visible);
+                Assert.Equal("SC_RECALL 1", plugin.Get<TextBox>("CHSValueScene2", dialog).Text);
+                dialog.CHSChkEnable1.Checked = false;
+                plugin.Get<TextBox>("CHSValueScene2", dialog).Text = "SC_RECALL 7";
+                plugin.Get<Button>("button2", dialog).PerformClick();
+
+                LcaLonMarkObject block = plugin.Close().FindBlock("Room101/Scene 1");
+                LcaConfigProperties cps = (LcaConfigProperties)block.NetworkVariables["nvoSCNValue2"].ConfigProperties;
+                Assert.Equal("9", block.ConfigProperties["SCPTsceneNmbr"].Value);
+                Assert.Equal("BOOL_FALSE", cps["UCPTactive"].GetElement(0));
+                Assert.Equal("BOOL_TRUE", cps["UCPTactive"].GetElement(2));
+                Assert.Equal("SC_RECALL 7", cps["UCPTsCNValue"].GetElement(1));
+                Assert.Equal("SC_RECALL 3", cps["UCPTsCNValue"].GetElement(0));
+            }
+        }
+
+        [Fact]
+        public void TypeChangeConvertsTheValuesAndIsWrittenToBothNvsAndShownAgain()
+        {
+            using (Plugin plugin = new Plugin("device", "Room101"))
+            {
+                plugin.Pick("Scene 1");
+                plugin.Get<ComboBox>("SCNCHValueSCNVal3nvType", plugin.Editor<ChangeableScene>()).SelectedItem = "SNVT_occupancy";
+                Assert.Equal("OC_UNOCCUPIED", ChangeableScene.xChangeableNvScenes[2].Value[1]);
+                plugin.Pick("Scene group");
+                LcaNetworkVariables nvs = plugin.Network.FindBlock("Room101/Scene 1").NetworkVariables;
+                Assert.Equal("OC_STANDBY", ((LcaConfigProperties)nvs["nvoSCNValue3"].ConfigProperties)["UCPTsCNValue"].GetElement(2));
+                Assert.Contains("Index 109", (string)((LcaConfigProperties)nvs["nviSCNValue3"].ConfigProperties)["SCPTnvType"].Value);
+
+                plugin.Pick("Scene 1");
+                Assert.Equal("SNVT_occupancy", plugin.Get<ComboBox>("SCNCHValueSCNVal3nvType", plugin.Editor<ChangeableScene>()).Text);
+                Assert.Equal("OC_UNOCCUPIED", ChangeableScene.xChangeableNvScenes[2].Value[1]);
             }
         }
     }
