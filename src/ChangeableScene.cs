@@ -62,11 +62,12 @@ namespace PRINOMEX.MaxLon
             ApliLanguage();
             
             // Each output gets fresh eight-entry arrays so Show_Scene and the sub-form can index
-            // scenes 0 to 7 without a null check.
+            // scenes 0 to 7 without a null check; the values start empty ("", not null), as the
+            // type combo handlers fired in Show_Scene convert them before they are read.
             for (int i = 0; i < 8; i++)
             {
                 xChangeableNvScenes[i].Enabled = new bool[8];
-                xChangeableNvScenes[i].Value = new string[8];
+                xChangeableNvScenes[i].Value = new string[] { "", "", "", "", "", "", "", "" };
             }
         }
 
@@ -158,7 +159,7 @@ namespace PRINOMEX.MaxLon
                         // right type before UCPTsCNValue is read through it.
                         MaxLonForm.MyNVUCPT = (LcaConfigProperty)MaxLonForm.MyNVUCPTS["SCPTnvType"];
                         // The field positions below must match the layout Save_ChangeableScene
-                        // writes ("PID …, Scope …, Index …, category, size bytes, A=…, B=…, C= …")
+                        // writes ("PID …, Scope …, Index …, category, size bytes, A=…, B=…, C=…")
                         // once split on MaxLonForm.delimitersType. Moving a field in either place
                         // shifts every index here.
                         string[] MyStrArray = MaxLonForm.MyNVUCPT.Value.ToString().Split(MaxLonForm.delimitersType);
@@ -310,7 +311,7 @@ namespace PRINOMEX.MaxLon
                                             ", " + xChNVTypes[PosChangeableValue - 1].nv_size + 
                                             " bytes, A=" + xChNVTypes[PosChangeableValue - 1].nv_factorA +
                                             ", B=" + xChNVTypes[PosChangeableValue - 1].nv_factorB + 
-                                            ", C= " + xChNVTypes[PosChangeableValue - 1].nv_factorC;
+                                            ", C=" + xChNVTypes[PosChangeableValue - 1].nv_factorC;
                                         }
                                         catch (Exception Ex)
                                         {
@@ -437,7 +438,7 @@ namespace PRINOMEX.MaxLon
                                             ", " + xChNVTypes[PosChangeableValue - 1].nv_size +
                                             " bytes, A=" + xChNVTypes[PosChangeableValue - 1].nv_factorA +
                                             ", B=" + xChNVTypes[PosChangeableValue - 1].nv_factorB +
-                                            ", C= " + xChNVTypes[PosChangeableValue - 1].nv_factorC;
+                                            ", C=" + xChNVTypes[PosChangeableValue - 1].nv_factorC;
                                         }
                                         catch (Exception Ex)
                                         {
