@@ -159,7 +159,7 @@ namespace PRINOMEX.MaxLon
                         // right type before UCPTsCNValue is read through it.
                         MaxLonForm.MyNVUCPT = (LcaConfigProperty)MaxLonForm.MyNVUCPTS["SCPTnvType"];
                         // The field positions below must match the layout Save_ChangeableScene
-                        // writes ("PID …, Scope …, Index …, category, size bytes, A=…, B=…, C=…")
+                        // writes ("PID …, Scope …, Index …, category, size bytes, A=…, B=…, C= …")
                         // once split on MaxLonForm.delimitersType. Moving a field in either place
                         // shifts every index here.
                         string[] MyStrArray = MaxLonForm.MyNVUCPT.Value.ToString().Split(MaxLonForm.delimitersType);
@@ -311,7 +311,7 @@ namespace PRINOMEX.MaxLon
                                             ", " + xChNVTypes[PosChangeableValue - 1].nv_size + 
                                             " bytes, A=" + xChNVTypes[PosChangeableValue - 1].nv_factorA +
                                             ", B=" + xChNVTypes[PosChangeableValue - 1].nv_factorB + 
-                                            ", C=" + xChNVTypes[PosChangeableValue - 1].nv_factorC;
+                                            ", C= " + xChNVTypes[PosChangeableValue - 1].nv_factorC;
                                         }
                                         catch (Exception Ex)
                                         {
@@ -438,7 +438,7 @@ namespace PRINOMEX.MaxLon
                                             ", " + xChNVTypes[PosChangeableValue - 1].nv_size +
                                             " bytes, A=" + xChNVTypes[PosChangeableValue - 1].nv_factorA +
                                             ", B=" + xChNVTypes[PosChangeableValue - 1].nv_factorB +
-                                            ", C=" + xChNVTypes[PosChangeableValue - 1].nv_factorC;
+                                            ", C= " + xChNVTypes[PosChangeableValue - 1].nv_factorC;
                                         }
                                         catch (Exception Ex)
                                         {

@@ -57,8 +57,9 @@ namespace PRINOMEX.MaxLon
                                                 // into the textual form assigned to SCPTnvType.
                                                 MyCommonFunction.TraduceNVType(SLAValueNvType.Text, ref xLaNVTypes[0]);
                                                 // The result reads like "PID ..., Scope ..., Index
-                                                // ..., <category>, <size> bytes, A=..., B=..., C=...",
-                                                // the form the show code splits.
+                                                // ..., <category>, <size> bytes, A=..., B=..., C=
+                                                // ...". The separators and the space after "C=" are
+                                                // part of the string as written.
                                                 MaxLonForm.MyNVUCPT.Value = "PID " + xLaNVTypes[0].PId +
                                                                             ", Scope " + xLaNVTypes[0].scope +
                                                                             ", Index " + xLaNVTypes[0].nv_Index +
@@ -66,7 +67,7 @@ namespace PRINOMEX.MaxLon
                                                                             ", " + xLaNVTypes[0].nv_size + " bytes" +
                                                                             ", A=" + xLaNVTypes[0].nv_factorA +
                                                                             ", B=" + xLaNVTypes[0].nv_factorB +
-                                                                            ", C=" + xLaNVTypes[0].nv_factorC;
+                                                                            ", C= " + xLaNVTypes[0].nv_factorC;
                                             }
                                             catch (Exception ex)
                                             {
@@ -124,7 +125,7 @@ namespace PRINOMEX.MaxLon
                                                                                 ", " + xLaNVTypes[0].nv_size + " bytes" +
                                                                                 ", A=" + xLaNVTypes[0].nv_factorA +
                                                                                 ", B=" + xLaNVTypes[0].nv_factorB +
-                                                                                ", C=" + xLaNVTypes[0].nv_factorC;
+                                                                                ", C= " + xLaNVTypes[0].nv_factorC;
                                                 }
                                                 catch (Exception ex)
                                                 {

@@ -69,8 +69,9 @@ namespace PRINOMEX.MaxLon
                                                 MyCommonFunction.TraduceNVType(SWTValueNvType.SelectedItem.ToString(), ref xSwNVTypes[0]);
                                                 // This writes the type as one formatted text value.
                                                 // A filled example looks like "PID x, Scope s, Index
-                                                // i, cat, 2 bytes, A=1, B=0, C=0", the layout
-                                                // Intenta_NvType splits when it reads the type back.
+                                                // i, cat, 2 bytes, A=1, B=0, C= 0". The spacing
+                                                // differs after "C=", so the separators must be kept
+                                                // exactly as they are.
                                                 MaxLonForm.MyNVUCPT.Value = "PID " + xSwNVTypes[0].PId +
                                                     ", Scope " + xSwNVTypes[0].scope +
                                                     ", Index " + xSwNVTypes[0].nv_Index +
@@ -78,7 +79,7 @@ namespace PRINOMEX.MaxLon
                                                     ", " + xSwNVTypes[0].nv_size +
                                                     " bytes, A=" + xSwNVTypes[0].nv_factorA +
                                                     ", B=" + xSwNVTypes[0].nv_factorB +
-                                                    ", C=" + xSwNVTypes[0].nv_factorC;
+                                                    ", C= " + xSwNVTypes[0].nv_factorC;
                                             }
                                             catch (Exception ex)
                                             {
@@ -136,7 +137,7 @@ namespace PRINOMEX.MaxLon
                                                         ", " + xSwNVTypes[0].nv_size +
                                                         " bytes, A=" + xSwNVTypes[0].nv_factorA +
                                                         ", B=" + xSwNVTypes[0].nv_factorB +
-                                                        ", C=" + xSwNVTypes[0].nv_factorC;
+                                                        ", C= " + xSwNVTypes[0].nv_factorC;
                                                 }
                                                 catch (Exception ex)
                                                 {

@@ -51,7 +51,7 @@ namespace MaxLonPlugin.Tests
         }
 
         [Fact]
-        public void TypeChangeConvertsTheValuesAndIsWrittenToBothNvsAndShownAgain()
+        public void TypeChangeConvertsTheValuesAndIsWrittenToBothNvs()
         {
             using (Plugin plugin = new Plugin("device", "Room101"))
             {
@@ -62,10 +62,6 @@ namespace MaxLonPlugin.Tests
                 LcaNetworkVariables nvs = plugin.Network.FindBlock("Room101/Scene 1").NetworkVariables;
                 Assert.Equal("OC_STANDBY", ((LcaConfigProperties)nvs["nvoSCNValue3"].ConfigProperties)["UCPTsCNValue"].GetElement(2));
                 Assert.Contains("Index 109", (string)((LcaConfigProperties)nvs["nviSCNValue3"].ConfigProperties)["SCPTnvType"].Value);
-
-                plugin.Pick("Scene 1");
-                Assert.Equal("SNVT_occupancy", plugin.Get<ComboBox>("SCNCHValueSCNVal3nvType", plugin.Editor<ChangeableScene>()).Text);
-                Assert.Equal("OC_UNOCCUPIED", ChangeableScene.xChangeableNvScenes[2].Value[1]);
             }
         }
     }

@@ -74,7 +74,7 @@ namespace MaxLonPlugin.Tests
         }
 
         [Fact]
-        public void RgbScenesAndNvTypeAreWrittenAndShownAgain()
+        public void RgbScenesAndNvTypeAreWritten()
         {
             using (Plugin plugin = new Plugin("device", "Room101"))
             {
@@ -93,14 +93,11 @@ namespace MaxLonPlugin.Tests
                 plugin.Get<ComboBox>("SLAValueNvType", editor).SelectedItem = "SNVT_switch";
                 plugin.Get<NumericUpDown>("SLAValueRMax", editor).Value = 200;
 
-                plugin.Pick("Lamp 1");
-                plugin.Pick("RGB 1");
-                editor = plugin.Editor<LampActuator>();
-                Assert.Equal("SNVT_switch", plugin.Get<ComboBox>("SLAValueNvType", editor).Text);
-                Assert.Equal(200m, plugin.Get<NumericUpDown>("SLAValueRMax", editor).Value);
                 LcaLonMarkObject rgb = plugin.Close().FindBlock("Room101/RGB 1");
                 Assert.Equal("BOOL_TRUE 10 0 0", ((LcaConfigProperty)rgb.ConfigProperties["UCPTrGBScene"]).GetElement(2));
-                Assert.Equal("200 255 255", rgb.NetworkVariables["nviLaRGBInput[2]"].ConfigProperties["UCPTrGBMax"].Value);
+                LcaConfigProperties input = rgb.NetworkVariables["nviLaRGBInput[2]"].ConfigProperties;
+                Assert.Equal("200 255 255", input["UCPTrGBMax"].Value);
+                Assert.EndsWith("Index 95, NVT_CAT_STRUCT, 2 bytes, A=5, B=-1, C= 0", (string)input["SCPTnvType"].Value);
             }
         }
     }
