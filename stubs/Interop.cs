@@ -5,7 +5,6 @@
 // names match without regard to case. Values are kept as the text the plug-in writes; FormatName
 // and DsFormatType are kept, not applied.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
@@ -27,11 +26,6 @@ namespace Echelon.LNS.Interop
         public void Save()
         {
             Document.Save(Path);
-        }
-
-        public IEnumerable<LcaAppDevice> Devices
-        {
-            get { return Document.Root.Descendants("Device").Select(e => new LcaAppDevice(this, e)); }
         }
 
         public LcaSubsystem FindSubsystem(string name)
@@ -67,7 +61,7 @@ namespace Echelon.LNS.Interop
     }
 
     /// <summary>A 1-based collection keyed by position (any integer type) or by name.</summary>
-    public class LcaCollection<T> : IEnumerable
+    public class LcaCollection<T>
     {
         readonly List<XElement> elements;
         readonly Func<XElement, T> wrap;
@@ -89,11 +83,6 @@ namespace Echelon.LNS.Interop
                 return wrap(elements[Convert.ToInt32(index) - 1]);
             }
         }
-
-        public IEnumerator GetEnumerator()
-        {
-            return elements.Select(wrap).GetEnumerator();
-        }
     }
 
     public class LcaObject
@@ -113,17 +102,6 @@ namespace Echelon.LNS.Interop
         internal string Text(string attribute)
         {
             return (string)Element.Attribute(attribute) ?? "";
-        }
-
-        public override bool Equals(object obj)
-        {
-            LcaObject other = obj as LcaObject;
-            return other != null && other.Element == Element;
-        }
-
-        public override int GetHashCode()
-        {
-            return Element.GetHashCode();
         }
     }
 

@@ -130,7 +130,7 @@ namespace Echelon.LNS.Plugin
         }
 
         /// <summary>The file where the host reads a registered plug-in's identity and commands.</summary>
-        public static string RegistrationFile(Type pluginType)
+        static string RegistrationFile(Type pluginType)
         {
             return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "LNS", "Plugins", pluginType.FullName + ".txt");
         }
