@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Echelon.LNS.Interop;
 using PRINOMEX.MaxLon;
@@ -94,9 +93,8 @@ namespace MaxLonPlugin.Tests
             {
                 FanCoilUnit fcu = plugin.Editor<FanCoilUnit>();
                 ToolTip tip = plugin.Get<ToolTip>("toolTipFCU", fcu);
-                MethodInfo hover = typeof(Control).GetMethod("OnMouseHover", BindingFlags.Instance | BindingFlags.NonPublic);
-                hover.Invoke(plugin.Get<Label>("FCULabelMinRange", fcu), new object[] { EventArgs.Empty });
-                hover.Invoke(plugin.Get<Label>("FCULabelDisplay", fcu), new object[] { EventArgs.Empty });
+                Plugin.Hover(plugin.Get<Label>("FCULabelMinRange", fcu));
+                Plugin.Hover(plugin.Get<Label>("FCULabelDisplay", fcu));
 
                 Assert.Equal("nciMinRange", tip.GetToolTip(plugin.Get<Label>("FCULabelMinRange", fcu)));
                 Assert.Equal("nciDisplay", tip.GetToolTip(plugin.Get<Label>("FCULabelDisplay", fcu)));

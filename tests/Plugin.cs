@@ -35,6 +35,12 @@ namespace MaxLonPlugin.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
+        /// <summary>Rests the mouse on a control, as the user does to see its tooltip.</summary>
+        public static void Hover(Control control)
+        {
+            typeof(Control).GetMethod("OnMouseHover", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
         /// <summary>The editor the form shows for the current block.</summary>
         public T Editor<T>() where T : Control
         {

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Echelon.LNS.Interop;
 using PRINOMEX.MaxLon;
@@ -109,12 +108,11 @@ namespace MaxLonPlugin.Tests
             {
                 Switch sw = plugin.Editor<Switch>();
                 ToolTip tip = plugin.Get<ToolTip>("toolTipSW", sw);
-                MethodInfo hover = typeof(Control).GetMethod("OnMouseHover", BindingFlags.Instance | BindingFlags.NonPublic);
                 string[] names = { "SWTLabelOnDelay", "SWTLabelOffDelay", "SWTLabelScenePrimary", "SWTLabelSceneSecondary", "SWTLabelOccCmdOn", "SWTLabelOccCmdOff",
                                    "SWTLabelToggleAction", "SWTLabelMaxRnge", "SWTLabelMinRnge", "SWTValueToggleAction", "SWTValueOccCmdOn", "SWTValueOccCmdOff" };
                 Assert.Equal(new[] { "nciOnDelay", "nciOffDelay", "nciScenePrimary", "nciSceneSecondary", "nciOccCmdOn", "nciOccCmdOff",
                                      "nciToggleAction", "nciMaxRnge", "nciMinRnge", "TA_OFF_LASTONVAL", "OC_OCCUPIED", "OC_STANDBY" },
-                    names.Select(n => plugin.Get<Control>(n, sw)).Select(c => { hover.Invoke(c, new object[] { EventArgs.Empty }); return tip.GetToolTip(c); }));
+                    names.Select(n => plugin.Get<Control>(n, sw)).Select(c => { Plugin.Hover(c); return tip.GetToolTip(c); }));
             }
         }
 
