@@ -37,7 +37,7 @@ namespace MaxLonPlugin.Tests
             using (Plugin plugin = new Plugin("subsystem", "Floor1"))
             {
                 ComboBox devices = plugin.Get<ComboBox>("DevicesList");
-                Assert.Equal(new[] { "Room101", "Room102" }, devices.Items.Cast<string>());
+                Assert.Equal(new[] { "Room101", "Room102", "Room103" }, devices.Items.Cast<string>());
                 devices.SelectedIndex = 1;
                 Assert.Equal(4, plugin.Get<TreeView>("TreeObjects").Nodes.Count);
                 Assert.True(plugin.Get<Panel>("PanelOpcionesDisponibles").Visible);
