@@ -12,7 +12,7 @@ namespace PRINOMEX.MaxLon
         private void ApliLanguage()
         {
             //Idioma de la pestaña panelReplicarBindings
-            TpanelReplicarBindingsHabCode.Text = MaxLonForm.Languagetxt[424];          //Parte común del nombre
+            LpanelReplicarBindingsHabCode.Text = MaxLonForm.Languagetxt[422];          //Parte común del nombre
             BpanelReplicarBindingsSalirSinReplicar.Text = MaxLonForm.Languagetxt[421]; //"Salir Sin Replicar"
             BpanelReplicarBindingsReplicarTodos.Text = MaxLonForm.Languagetxt[419];    //"Replicar a Todos"
             BpanelReplicarBindingsReplicarPreguntando.Text = MaxLonForm.Languagetxt[420];    //"Replicar Preguntando"
@@ -375,7 +375,6 @@ namespace PRINOMEX.MaxLon
         //==========================================================================================
         private void GetNV(string DeviceName, string NvName, ref LcaNetworkVariable NV)
         {
-            MyDevices = MaxLonForm.MySubsystem.AppDevices;
             MyDevice = MyDevices[DeviceName];
 
             MaxLonForm.MyInterface = MyDevice.Interface;
@@ -425,9 +424,9 @@ namespace PRINOMEX.MaxLon
                               ConexionSplit[i][1], ref MyNV1); //Apunta MyNV al la network variable  que queremos replicar
                         GetNV(ConexionSplit[i][2], ConexionSplit[i][3], ref MyNV2);
 
-                        // The template is chosen by the record's position i in this string, paired
-                        // with MyConnectionTemplate.
-                        MyNV1.ConnectDescTemplate = MyConnectionTemplate[i];
+                        // Each connection keeps its own template: the one listed with the record,
+                        // found by name in MyConnectionTemplate.
+                        MyNV1.ConnectDescTemplate = MyConnectionTemplate.Find(T => T.Name == TipoConexion[i]);
                         MyNV1.AddTarget(MyNV2); //Copia de las conexión
 
                         MyNV1.Connect();
@@ -573,8 +572,8 @@ namespace PRINOMEX.MaxLon
                     BindingsACopiar = BindingsACopiar.Replace(NomHum, NomArea);
 
                 }
-                // Always put back, because GetNV inside PasteBindings rebinds MyDevice and
-                // MyDevices to whatever device it last looked up.
+                // Always put back, because GetNV inside PasteBindings rebinds MyDevice to
+                // whatever device it last looked up.
                 MyDevice = MyDevices[DeviceOrigenReplica];
                 // The bar shows the index of the device just handled, so it trails by one until it
                 // is set to the full count after the loop.
