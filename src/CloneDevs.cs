@@ -55,7 +55,13 @@ namespace PRINOMEX.MaxLon
             }
             // Assumes a control named "DevicesList" exists in Panel1 and has a selection;
             // otherwise DevicesList stays null or SelectedIndex is -1 and this line throws.
-            DevicePattern = MaxLonForm.Mydevices[MaxLonForm.iIndiceDevices[DevicesList.SelectedIndex]];
+            // Subsystem lists store the device position, device launches its NodeId.
+            if (MaxLonForm.DevicesListedFromSubsystem)
+                DevicePattern = MaxLonForm.Mydevices[MaxLonForm.iIndiceDevices[DevicesList.SelectedIndex]];
+            else
+                for (i = 1; i <= MaxLonForm.Mydevices.Count; i++)
+                    if (MaxLonForm.Mydevices[i].NodeId == MaxLonForm.iIndiceDevices[DevicesList.SelectedIndex])
+                        DevicePattern = MaxLonForm.Mydevices[i];
             iIndiceDevToClon = 0;
             LcaAppDevice MyDevice;
             // The device collection is 1-based, so the loop runs from 1 to Count inclusive.
@@ -73,7 +79,7 @@ namespace PRINOMEX.MaxLon
                         // Stores the collection index, not the name, so the click handler can
                         // fetch the device again. Only 10000 slots exist.
                         ListaDevToClon[iIndiceDevToClon++] = i; // indice del Device
-                        CPBFCheckList.Items.Add(MyDevice.Name);
+                        CPBFCheckList.Items.Add(MyDevice.Name, true);
                     }
                 }
             }
@@ -117,9 +123,19 @@ namespace PRINOMEX.MaxLon
                     {
                         LcaLonMarkObject DevicePatern_LcaLonMarkObjectsFB = (LcaLonMarkObject)DevicePatern_LcaLonMarkObjects[j]; //BF
                         _MyDevice0_LcaLonMarkObject = (LcaLonMarkObject)_MyDevice0_LcaLonMarkObjects[j]; //BF Device FT 
+                        // Each CP of the pattern block is written into the CP of the same name of
+                        // the paired block, element by element (element 0 of a single CP is its
+                        // value).
+                        for (int k = 1; k <= DevicePatern_LcaLonMarkObjectsFB.ConfigProperties.Count; k++)
+                        {
+                            LcaConfigProperty PatternCP = DevicePatern_LcaLonMarkObjectsFB.ConfigProperties[k];
+                            LcaConfigProperty TargetCP = _MyDevice0_LcaLonMarkObject.ConfigProperties[PatternCP.Name];
+                            for (int d = 0; d < PatternCP.Dimension; d++)
+                                TargetCP.SetElement(d, PatternCP.GetElement(d));
+                        }
                     }
-                    // A device is unticked once its function blocks have been stepped through, so
-                    // a second press of the button skips it unless it is ticked again.
+                    // A device is unticked once its function blocks have been copied, so a second
+                    // press of the button skips it unless it is ticked again.
                     CPBFCheckList.SetItemChecked(CPBFBarraProgreso.Value, false);
                     CPBFCheckList.Refresh();
                 }

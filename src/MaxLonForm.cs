@@ -1024,6 +1024,10 @@ namespace PRINOMEX.MaxLon
         private void BotonClonar_Click(object sender, EventArgs e)
         {
             MaxLonCloneDevs = new CloneDevs(splitContainer1);
+            splitContainer1.Panel2.Controls.Add(MaxLonCloneDevs);
+            pictureBox2.Visible = false;
+            MaxLonCloneDevs.Top = 40;
+            MaxLonCloneDevs.BringToFront();
             MaxLonCloneDevs.Show_CloneDevs();
         }
 
