@@ -1676,6 +1676,11 @@ namespace PRINOMEX.MaxLon
                 MaxLonReplicarNVs = null;
                 PanelOpcionesDisponibles.Show();
             }
+            if (MaxLonCloneDevs != null)
+            {
+                splitContainer1.Panel2.Controls.Remove(MaxLonCloneDevs);
+                MaxLonCloneDevs = null;
+            }
         }
         /// <summary>
         /// Removes every block editor without saving. Callers that must keep edits call PreSaveFB

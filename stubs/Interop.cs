@@ -295,7 +295,7 @@ namespace Echelon.LNS.Interop
             pendingTargets.Add(target);
         }
 
-        /// <summary>Records the added targets as connections of this hub, all under one selector.</summary>
+        /// <summary>Records the added targets as connections of this hub, all under one selector; a connection made twice is kept once.</summary>
         public void Connect()
         {
             int selector = Selector;
@@ -305,7 +305,8 @@ namespace Echelon.LNS.Interop
             foreach (LcaNetworkVariable target in pendingTargets)
             {
                 target.Element.SetAttributeValue("Selector", selector);
-                Element.Add(new XElement("Target", new XAttribute("Device", target.AppDeviceName), new XAttribute("NV", target.ProgrammaticName)));
+                if (!Element.Elements("Target").Any(t => (string)t.Attribute("Device") == target.AppDeviceName && (string)t.Attribute("NV") == target.ProgrammaticName))
+                    Element.Add(new XElement("Target", new XAttribute("Device", target.AppDeviceName), new XAttribute("NV", target.ProgrammaticName)));
             }
             pendingTargets.Clear();
         }

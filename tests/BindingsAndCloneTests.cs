@@ -26,7 +26,7 @@ namespace MaxLonPlugin.Tests
                 LcaNetworkFile file = plugin.Close();
                 Assert.Equal(new[] { "Room103/nviLaInput[0]" }, Targets(file, "Room103", "nvoSwCHOutput[0]"));
                 Assert.Equal("Acknowledged", file.FindDevice("Room103").Interface.NetworkVariables["nvoSwCHOutput[0]"].ConnectDescTemplate.Name);
-                Assert.Contains("Room102/nviLaInput[0]", Targets(file, "Room102", "nvoSwCHOutput[0]"));
+                Assert.Equal(new[] { "Room102/nviLaInput[0]" }, Targets(file, "Room102", "nvoSwCHOutput[0]"));
             }
         }
 
