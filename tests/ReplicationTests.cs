@@ -1,4 +1,9 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using PRINOMEX.MaxLon;
 using Xunit;
 
@@ -18,7 +23,144 @@ namespace MaxLonPlugin.Tests
                 plugin.Pick("Node Object");
                 Assert.Equal("2,5", plugin.Value("Room101/Lamp 1", "UCPToffDelay"));
                 Assert.Equal("2,5", plugin.Value("Room102/Lamp 1", "UCPToffDelay"));
+                Assert.Equal("2,5", plugin.Value("Room103/Lamp 1", "UCPToffDelay"));
             }
+        }
+
+        [Fact]
+        public void SameDeviceModesWriteEveryBlockOfTheProfileOnThisDeviceOnlyAndTheAskingOneSkipsTheNos()
+        {
+            using (Plugin plugin = new Plugin("subsystem", "Floor1"))
+            {
+                AddLamp(plugin, "Room102", "Lamp 2");
+                AddLamp(plugin, "Room102", "Lamp 3");
+                plugin.Get<ComboBox>("DevicesList").SelectedIndex = 1;
+                Leave(plugin, "Lamp 1", 2.5m, 58, "Node Object");
+                Assert.Equal(new[] { "2,5", "2,5", "2,5" }, OffDelays(plugin, "Room102/Lamp 1", "Room102/Lamp 2", "Room102/Lamp 3"));
+                Assert.Equal(new[] { "0,0", "1,5" }, OffDelays(plugin, "Room101/Lamp 1", "Room103/Lamp 1"));
+
+                using (Answers answers = new Answers(text => !text.EndsWith("Lamp 3")))
+                {
+                    Leave(plugin, "Lamp 2", 4.5m, 59, "Node Object");
+                    Assert.Equal(new[] { "Lamp 1", "Lamp 2", "Lamp 3" }.Select(b => MaxLonForm.Languagetxt[60] + " " + b), answers.Texts);
+                    Assert.All(answers.Captions, c => Assert.Equal(MaxLonForm.Languagetxt[62], c));
+                }
+                Assert.Equal(new[] { "4,5", "4,5", "2,5" }, OffDelays(plugin, "Room102/Lamp 1", "Room102/Lamp 2", "Room102/Lamp 3"));
+            }
+        }
+
+        [Fact]
+        public void SameNameModesWriteTheBlockOfThatNameOnTheListedDevicesOnly()
+        {
+            using (Plugin plugin = new Plugin("device", "Room101", "Room102"))
+            {
+                AddLamp(plugin, "Room102", "Lamp 2");
+                Leave(plugin, "Lamp 1", 2.5m, 54, "Node Object");
+                Assert.Equal(new[] { "2,5", "2,5" }, OffDelays(plugin, "Room101/Lamp 1", "Room102/Lamp 1"));
+                Assert.Equal(new[] { "1,0", "1,5" }, OffDelays(plugin, "Room102/Lamp 2", "Room103/Lamp 1"));
+
+                using (Answers answers = new Answers(text => text.Contains("Room101")))
+                {
+                    Leave(plugin, "Lamp 1", 4.5m, 55, "Node Object");
+                    Assert.Equal(new[] { "Room101->Lamp 1", "Room102->Lamp 1" }.Select(b => MaxLonForm.Languagetxt[60] + " " + b), answers.Texts);
+                    Assert.All(answers.Captions, c => Assert.Equal(MaxLonForm.Languagetxt[61], c));
+                }
+                Assert.Equal(new[] { "4,5", "2,5", "1,0", "1,5" }, OffDelays(plugin, "Room101/Lamp 1", "Room102/Lamp 1", "Room102/Lamp 2", "Room103/Lamp 1"));
+            }
+        }
+
+        [Fact]
+        public void ProfileModesWriteEveryBlockOfTheProfileOnAllDevicesOfTheSubsystem()
+        {
+            using (Plugin plugin = new Plugin("subsystem", "Floor1"))
+            {
+                AddLamp(plugin, "Room102", "Lamp 2");
+                plugin.Get<ComboBox>("DevicesList").SelectedIndex = 0;
+                Leave(plugin, "Lamp 1", 2.5m, 56, "Node Object");
+                Assert.Equal(new[] { "2,5", "2,5", "2,5", "2,5" }, OffDelays(plugin, "Room101/Lamp 1", "Room102/Lamp 1", "Room102/Lamp 2", "Room103/Lamp 1"));
+                Assert.Equal("0,0", plugin.Value("Room101/Dimmer 1", "UCPToffDelay"));
+
+                using (Answers answers = new Answers(text => text.EndsWith("Lamp 2") || text.Contains("Room103")))
+                {
+                    Leave(plugin, "Lamp 1", 4.5m, 57, "Node Object");
+                    Assert.Equal(4, answers.Texts.Count);
+                }
+                Assert.Equal(new[] { "2,5", "2,5", "4,5", "4,5" }, OffDelays(plugin, "Room101/Lamp 1", "Room102/Lamp 1", "Room102/Lamp 2", "Room103/Lamp 1"));
+            }
+        }
+
+        /// <summary>Opens a lamp block, types its off delay, picks the apply mode and leaves it for another block.</summary>
+        static void Leave(Plugin plugin, string block, decimal offDelay, int mode, string next)
+        {
+            plugin.Pick(block);
+            plugin.Get<NumericUpDown>("SLAValueOffDelay", plugin.Editor<LampActuator>()).Value = offDelay;
+            plugin.Get<ComboBox>("ApplyConf").SelectedItem = MaxLonForm.Languagetxt[mode];
+            plugin.Pick(next);
+        }
+
+        static string[] OffDelays(Plugin plugin, params string[] blocks)
+        {
+            return blocks.Select(b => plugin.Value(b, "UCPToffDelay")).ToArray();
+        }
+
+        /// <summary>A second lamp block of the same profile on a device, in the network held in memory (the sample is left as it is).</summary>
+        static void AddLamp(Plugin plugin, string device, string name)
+        {
+            XElement lamp = plugin.Network.Document.Root.Descendants("Device").Single(d => (string)d.Attribute("Name") == device)
+                .Elements("Block").Single(b => (string)b.Attribute("Name") == "Lamp 1");
+            XElement copy = new XElement(lamp);
+            copy.SetAttributeValue("Name", name);
+            copy.SetAttributeValue("ProgrammaticName", "LampActuator[" + name.Last() + "]");
+            lamp.Parent.Add(copy);
+        }
+    }
+
+    /// <summary>
+    /// Answers every message box the program opens until disposed, Yes when yes(text) holds and No
+    /// otherwise (OK for a box without them), keeping the texts and captions; a file dialog gets
+    /// FileName and is accepted.
+    /// </summary>
+    internal sealed class Answers : IDisposable
+    {
+        public readonly List<string> Texts = new List<string>();
+        public readonly List<string> Captions = new List<string>();
+        public string FileName;
+        readonly Timer timer = new Timer { Interval = 50 };
+        readonly HashSet<Form> answered = new HashSet<Form>();
+
+        public Answers(Func<string, bool> yes)
+        {
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && !(f is MaxLonForm) && !answered.Contains(f));
+                if (dialog == null)
+                    return;
+                answered.Add(dialog);
+                FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                if (text != null)
+                {
+                    Texts.Add((string)text.GetValue(dialog));
+                    Captions.Add(dialog.Text);
+                    List<Button> buttons = dialog.Controls.OfType<Button>().ToList();
+                    Button button = buttons.FirstOrDefault(b => b.Text.Replace("&", "") == (yes(Texts.Last()) ? "Yes" : "No")) ?? buttons.Single();
+                    button.PerformClick();
+                    return;
+                }
+                object owner = dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                Get<ComboBox>(owner, "fileNameComboBox").Text = FileName;
+                Get<Button>(owner, "openSaveButton").PerformClick();
+            };
+            timer.Start();
+        }
+
+        static T Get<T>(object owner, string name)
+        {
+            return (T)typeof(FileDialog).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
         }
     }
 }
