@@ -1398,6 +1398,8 @@ namespace PRINOMEX.MaxLon
                 if (Linea != "ConfigFile")
                 {
                     MessageBox.Show(Languagetxt[534]);
+                    MyFile.Close();
+                    this.Cursor = Cursors.Default;
                     return;
                 }
 
@@ -1408,6 +1410,8 @@ namespace PRINOMEX.MaxLon
                 if (Linea != Mydevice.ProgramId)
                 {
                     MessageBox.Show(Languagetxt[534]);
+                    MyFile.Close();
+                    this.Cursor = Cursors.Default;
                     return;
                 }
                 // Editors are removed before values are written, so none keeps showing values from
@@ -1432,6 +1436,8 @@ namespace PRINOMEX.MaxLon
                     if (Linea != MyFunBlock.ProgrammaticName)
                     {
                         MessageBox.Show(Languagetxt[534]);
+                        MyFile.Close();
+                        this.Cursor = Cursors.Default;
                         return;
                     }
                     // Reads name/value pairs until the blank line that separates blocks.
@@ -1439,12 +1445,13 @@ namespace PRINOMEX.MaxLon
                     {
                         try
                         {
-                            // If the name is not found, MyUCPT keeps the previous property. The
-                            // value line is still consumed, so the pairs stay aligned.
+                            // If the name is not found, MyUCPT is cleared, so the value line is
+                            // still consumed (the pairs stay aligned) but written nowhere.
                             MyUCPT = (LcaConfigProperty)MyUCPTS[Linea];
                         }
                         catch (Exception)
                         {
+                            MyUCPT = null;
                         }
                         try
                         {
@@ -1484,6 +1491,8 @@ namespace PRINOMEX.MaxLon
                     if (Linea != "ConfigFile")
                     {
                         MessageBox.Show(Languagetxt[534]);
+                        MyFile.Close();
+                        this.Cursor = Cursors.Default;
                         return;
                     }
 
@@ -1492,6 +1501,8 @@ namespace PRINOMEX.MaxLon
                     if (Linea != MyFunBlock.FuncProfileProgrammaticName)
                     {
                         MessageBox.Show(Languagetxt[534]);
+                        MyFile.Close();
+                        this.Cursor = Cursors.Default;
                         return;
                     }
 
@@ -1510,6 +1521,8 @@ namespace PRINOMEX.MaxLon
                             }
                             catch (Exception)
                             {
+                                // A name not found writes its value nowhere.
+                                MyUCPT = null;
                             }
                             try
                             {
@@ -1563,7 +1576,6 @@ namespace PRINOMEX.MaxLon
                     if (GetOpenFile("ConfigFiles|*.McFb", ref FileName))
                     {
                         LoadFuncBlockCPsFromFile(FileName);
-                        Show_LonMarkObject(MyFunBlock);
                     }
                 }
             }
