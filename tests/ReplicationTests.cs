@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using Echelon.LNS.Interop;
 using PRINOMEX.MaxLon;
 using Xunit;
 
@@ -70,7 +71,7 @@ namespace MaxLonPlugin.Tests
         }
 
         [Fact]
-        public void ProfileModesWriteEveryBlockOfTheProfileOnAllDevicesOfTheSubsystem()
+        public void ProfileModesWriteEveryBlockOfTheProfileOnAllDevicesOfTheSubsystemOnLeavingOrClosing()
         {
             using (Plugin plugin = new Plugin("subsystem", "Floor1"))
             {
@@ -80,22 +81,26 @@ namespace MaxLonPlugin.Tests
                 Assert.Equal(new[] { "2,5", "2,5", "2,5", "2,5" }, OffDelays(plugin, "Room101/Lamp 1", "Room102/Lamp 1", "Room102/Lamp 2", "Room103/Lamp 1"));
                 Assert.Equal("0,0", plugin.Value("Room101/Dimmer 1", "UCPToffDelay"));
 
+                LcaNetworkFile saved;
                 using (Answers answers = new Answers(text => text.EndsWith("Lamp 2") || text.Contains("Room103")))
                 {
-                    Leave(plugin, "Lamp 1", 4.5m, 57, "Node Object");
+                    Leave(plugin, "Lamp 1", 4.5m, 57, null);
+                    saved = plugin.Close();
                     Assert.Equal(4, answers.Texts.Count);
                 }
-                Assert.Equal(new[] { "2,5", "2,5", "4,5", "4,5" }, OffDelays(plugin, "Room101/Lamp 1", "Room102/Lamp 1", "Room102/Lamp 2", "Room103/Lamp 1"));
+                Assert.Equal(new[] { "2,5", "2,5", "4,5", "4,5" }, new[] { "Room101/Lamp 1", "Room102/Lamp 1", "Room102/Lamp 2", "Room103/Lamp 1" }
+                    .Select(b => (string)saved.FindBlock(b).ConfigProperties["UCPToffDelay"].Value));
             }
         }
 
-        /// <summary>Opens a lamp block, types its off delay, picks the apply mode and leaves it for another block.</summary>
+        /// <summary>Opens a lamp block, types its off delay and picks the apply mode; then picks the next block, if one is named.</summary>
         static void Leave(Plugin plugin, string block, decimal offDelay, int mode, string next)
         {
             plugin.Pick(block);
             plugin.Get<NumericUpDown>("SLAValueOffDelay", plugin.Editor<LampActuator>()).Value = offDelay;
             plugin.Get<ComboBox>("ApplyConf").SelectedItem = MaxLonForm.Languagetxt[mode];
-            plugin.Pick(next);
+            if (next != null)
+                plugin.Pick(next);
         }
 
         static string[] OffDelays(Plugin plugin, params string[] blocks)
