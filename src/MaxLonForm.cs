@@ -1402,6 +1402,8 @@ namespace PRINOMEX.MaxLon
                 if (Linea != "ConfigFile")
                 {
                     MessageBox.Show(Languagetxt[534]);
+                    MyFile.Close();
+                    this.Cursor = Cursors.Default;
                     return;
                 }
 
@@ -1412,6 +1414,8 @@ namespace PRINOMEX.MaxLon
                 if (Linea != Mydevice.ProgramId)
                 {
                     MessageBox.Show(Languagetxt[534]);
+                    MyFile.Close();
+                    this.Cursor = Cursors.Default;
                     return;
                 }
                 // Editors are removed before values are written, so none keeps showing values from
@@ -1436,6 +1440,8 @@ namespace PRINOMEX.MaxLon
                     if (Linea != MyFunBlock.ProgrammaticName)
                     {
                         MessageBox.Show(Languagetxt[534]);
+                        MyFile.Close();
+                        this.Cursor = Cursors.Default;
                         return;
                     }
                     // Reads name/value pairs until the blank line that separates blocks.
@@ -1443,12 +1449,13 @@ namespace PRINOMEX.MaxLon
                     {
                         try
                         {
-                            // If the name is not found, MyUCPT keeps the previous property. The
-                            // value line is still consumed, so the pairs stay aligned.
+                            // If the name is not found, MyUCPT is cleared, so the value line is
+                            // still consumed (the pairs stay aligned) but written nowhere.
                             MyUCPT = (LcaConfigProperty)MyUCPTS[Linea];
                         }
                         catch (Exception)
                         {
+                            MyUCPT = null;
                         }
                         try
                         {
@@ -1488,6 +1495,8 @@ namespace PRINOMEX.MaxLon
                     if (Linea != "ConfigFile")
                     {
                         MessageBox.Show(Languagetxt[534]);
+                        MyFile.Close();
+                        this.Cursor = Cursors.Default;
                         return;
                     }
 
@@ -1496,6 +1505,8 @@ namespace PRINOMEX.MaxLon
                     if (Linea != MyFunBlock.FuncProfileProgrammaticName)
                     {
                         MessageBox.Show(Languagetxt[534]);
+                        MyFile.Close();
+                        this.Cursor = Cursors.Default;
                         return;
                     }
 
@@ -1514,6 +1525,8 @@ namespace PRINOMEX.MaxLon
                             }
                             catch (Exception)
                             {
+                                // A name not found writes its value nowhere.
+                                MyUCPT = null;
                             }
                             try
                             {
@@ -1567,7 +1580,6 @@ namespace PRINOMEX.MaxLon
                     if (GetOpenFile("ConfigFiles|*.McFb", ref FileName))
                     {
                         LoadFuncBlockCPsFromFile(FileName);
-                        Show_LonMarkObject(MyFunBlock);
                     }
                 }
             }
