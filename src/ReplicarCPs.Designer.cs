@@ -405,7 +405,7 @@ namespace PRINOMEX.MaxLon
                                 NameTextBox[i].Width = locxDist * size;
                                 NameTextBox[i].Top = locy;
                                 NameTextBox[i].Left = locx + locxDist * size + locyDist;
-                                NameTextBox[i].Text = MaxLonForm.MyNVUCPT.Value.ToString();
+                                NameTextBox[i].Text = MaxLonForm.MyNVUCPT.GetElement(d).ToString();
 
                                 if ((MaxLonForm.MyNVUCPT.Name == "SCPTmaxRnge") || (MaxLonForm.MyNVUCPT.Name == "SCPTminRnge") || (MaxLonForm.MyNVUCPT.Name == "UCPTsCNValue"))
                                 {
@@ -419,7 +419,7 @@ namespace PRINOMEX.MaxLon
                                 {
                                     FormatCPNames.Add(MaxLonForm.MyNVUCPT.FormatName);
                                     CPsValues.Add(MaxLonForm.MyNVUCPT.GetElement(d).ToString());
-                                    CPsNames.Add(MaxLonForm.MyNVUCPT.Name + "_UCPTDimensionIndex");
+                                    CPsNames.Add(MaxLonForm.MyNVUCPT.Name + "[" + d + "]");
                                 }
 
                                 locy = locy + 25;
@@ -498,7 +498,7 @@ namespace PRINOMEX.MaxLon
 
                             FormatCPNames.Add(MaxLonForm.MyUCPT.FormatName);
                             CPsValues.Add(MaxLonForm.MyUCPT.GetElement(d).ToString());
-                            CPsNames.Add(MaxLonForm.MyUCPT.Name + "_UCPTDimensionIndex");
+                            CPsNames.Add(MaxLonForm.MyUCPT.Name + "[" + d + "]");
 
                             locy = locy + 25;
                             this.PanelReplicarCPs_ListadoCPs.Controls.Add(NameLabels[i]);
@@ -533,6 +533,9 @@ namespace PRINOMEX.MaxLon
         /// <param name="Preguntar"></param>
         private void ReplyCPs(bool Preguntar)
         {
+            // Values typed into the CP text boxes.
+            UpdateCPStringFromTextBox();
+
             // Clear
             this.PanelReplicarCPs_checkedListBoxDevToClonProperties.Items.Clear();
             string devicetype;
@@ -836,7 +839,9 @@ namespace PRINOMEX.MaxLon
             LcaDeviceTemplate TMPDO = (LcaDeviceTemplate)this.MyDevice.DeviceTemplate;
             devicetype = TMPDO.Name;
 
-            // First device information update.
+            // Source device first.
+            MaxLonForm.MyInterface = (LcaInterface)this.MyDevice.Interface;
+            MaxLonForm.MyFunBlocks = (LcaLonMarkObjects)MaxLonForm.MyInterface.LonMarkObjects;
             UpdateCPs(MaxLonForm.MyFunBlocks, SelectedDevNum);
 
             for (i = 0; i < this.PanelReplicarCPs_checkedListBoxDevToClonProperties.Items.Count; i++)
