@@ -346,12 +346,13 @@ namespace PRINOMEX.MaxLon
 		private void BPanelReplicarNVsINIT_REPLI_PREGUNTA_Click(object sender, EventArgs e)
         {
             // Both buttons are disabled so replication cannot be started twice or left midway
-            // through these handlers.
+            // through these handlers; Exit is enabled again once it is done.
             BPanelReplicarNVsINIT_REPLI_PREGUNTA.Enabled = false;
             BPanelReplicarNVsSALIR_NOREPLI.Enabled = false;
             PanelReplicarNVs.Visible = true;
             ReplyNVValuesToSelectedDevices();
             DestroyPanelReplicarNVs();
+            BPanelReplicarNVsSALIR_NOREPLI.Enabled = true;
         }
 
 		/* Recoge los valores mostrados en el panel y actualiza la globalúia NVSValues con los mismos */
