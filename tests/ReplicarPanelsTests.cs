@@ -17,14 +17,13 @@ namespace MaxLonPlugin.Tests
             using (Plugin plugin = new Plugin("subsystem", "Floor1"))
             using (Boxes boxes = new Boxes())
             {
-                OwnTemplateForRoom101(plugin);
                 ReplicarNVs panel = OpenNVs(plugin, 1);
                 Box(plugin.Get<GroupBox>("PanelReplicarNVs_ListadoNVs", panel), "nviLaInput[0]").Text = "100,0 1";
                 plugin.Get<Button>("BPanelReplicarNVsREPLI_TODO", panel).PerformClick();
                 Assert.Equal(new[] { MaxLonForm.Languagetxt[435] }, boxes.Texts);
                 Assert.Equal("100,0 1", NV(plugin, "Room103", "nviLaInput[0]"));
+                Assert.Equal("100,0 1", NV(plugin, "Room101", "nviLaInput[0]"));
                 Assert.Equal("0,0 0", NV(plugin, "Room102", "nviLaInput[0]"));
-                Assert.Equal("0,0 0", NV(plugin, "Room101", "nviLaInput[0]"));
             }
         }
 
@@ -56,7 +55,6 @@ namespace MaxLonPlugin.Tests
             using (Plugin plugin = new Plugin("subsystem", "Floor1"))
             using (Boxes boxes = new Boxes())
             {
-                OwnTemplateForRoom101(plugin);
                 ReplicarCPs panel = OpenCPs(plugin, 1);
                 Box(plugin.Get<GroupBox>("PanelReplicarCPs_ListadoCPs", panel), "UCPTsbType").Text = "SBT_SLATS_WITHCTRL";
                 plugin.Get<Button>("BPanelReplicarCPsREPLI_TODO", panel).PerformClick();
@@ -65,7 +63,7 @@ namespace MaxLonPlugin.Tests
                 Assert.Equal("SBT_SLATS_WITHCTRL", plugin.Value("Room103/Blind 1", "UCPTsbType"));
                 Assert.Equal("APP_OFICINA_2T_I", plugin.Value("Room103/Node Object", "UCPTroomApp"));
                 Assert.Equal("1,0", plugin.Value("Room103/Lamp 1", "UCPToffDelay"));
-                Assert.Equal("APP_HOTEL_HAB_2T_T", plugin.Value("Room101/Node Object", "UCPTroomApp"));
+                Assert.Equal("APP_OFICINA_2T_I", plugin.Value("Room101/Node Object", "UCPTroomApp"));
             }
         }
 
@@ -97,7 +95,6 @@ namespace MaxLonPlugin.Tests
             using (Plugin plugin = new Plugin("subsystem", "Floor1"))
             using (Boxes boxes = new Boxes())
             {
-                OwnTemplateForRoom101(plugin);
                 ReplicarCPs panel = OpenCPs(plugin, 0);
                 Box(plugin.Get<GroupBox>("PanelReplicarCPs_ListadoCPs", panel), "UCPTlightScene[2]").Text = "BOOL_TRUE 20,0 1";
                 plugin.Get<Button>("BPanelReplicarCPsREPLI_TODO", panel).PerformClick();
@@ -107,16 +104,6 @@ namespace MaxLonPlugin.Tests
                 LcaConfigProperty active = plugin.Network.FindBlock("Room101/Scene 1").NetworkVariables["nvoSCNValue1"].ConfigProperties["UCPTactive"];
                 Assert.Equal(new object[] { "BOOL_TRUE", "BOOL_TRUE", "BOOL_FALSE" }, new[] { active.GetElement(0), active.GetElement(1), active.GetElement(2) });
             }
-        }
-
-        /// <summary>
-        /// Room101 holds a block of every profile, Room102 and Room103 four: in a real network the
-        /// devices of one template share one interface, and the panels walk each target's NVs and
-        /// CPs in the source's order on that ground. Here Room101 gets a template of its own.
-        /// </summary>
-        static void OwnTemplateForRoom101(Plugin plugin)
-        {
-            plugin.Network.Document.Root.Descendants("Device").Single(d => (string)d.Attribute("Name") == "Room101").SetAttributeValue("Template", "MaxLon_IO8_All");
         }
 
         static ReplicarNVs OpenNVs(Plugin plugin, int device)

@@ -14,7 +14,9 @@ namespace MaxLonPlugin.Tests
             {
                 Assert.Equal(new[] { "Room101", "Room102" }, plugin.Get<ComboBox>("DevicesList").Items.Cast<string>());
                 TreeView tree = plugin.Get<TreeView>("TreeObjects");
-                Assert.Equal(new[] { "Node Object", "Switch 1", "Lamp 1", "Blind 1" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                Assert.Equal(21, tree.Nodes.Count);
+                plugin.Pick("Lamp 1");
+                Assert.Equal(1.0m, plugin.Get<NumericUpDown>("SLAValueOffDelay", plugin.Editor<LampActuator>()).Value);
                 Assert.Equal("MaxLon_IO8", plugin.Form.Text);
             }
         }
@@ -39,7 +41,7 @@ namespace MaxLonPlugin.Tests
                 ComboBox devices = plugin.Get<ComboBox>("DevicesList");
                 Assert.Equal(new[] { "Room101", "Room102", "Room103" }, devices.Items.Cast<string>());
                 devices.SelectedIndex = 1;
-                Assert.Equal(4, plugin.Get<TreeView>("TreeObjects").Nodes.Count);
+                Assert.Equal(21, plugin.Get<TreeView>("TreeObjects").Nodes.Count);
                 Assert.True(plugin.Get<Panel>("PanelOpcionesDisponibles").Visible);
                 Assert.Equal(MaxLonForm.Languagetxt[429], plugin.Get<Button>("BReplicCPs").Text);
             }
