@@ -360,16 +360,32 @@ namespace MaxLonPlugin
         }
         #endregion
 
+        /// <summary>
+        /// Mono's installutil runs "/u" as OnBeforeUninstall followed by Install, on the same state.
+        /// </summary>
+        protected override void OnBeforeUninstall(IDictionary savedState)
+        {
+            base.OnBeforeUninstall(savedState);
+            savedState["Uninstall"] = true;
+        }
+
         public override void Install(System.Collections.IDictionary statesaver)
         {
-           
+            if (statesaver.Contains("Uninstall"))
+            {
+                Uninstall(statesaver);
+                return;
+            }
+
             // This local shadows the field, so the field LonWorksPath is set inside GetLonKey
             // while this local gets the value through ref.
             string LonWorksPath="";
             
             ///installation path and lonworks path
 
-            string assemblypath = Context.Parameters["assemblypath"].ToString();
+            // This installer's own assembly: Mono's installutil gives the installer an empty
+            // Context, with no "assemblypath".
+            string assemblypath = System.Reflection.Assembly.GetExecutingAssembly().Location;
             // Removes the last 17 characters of the assembly path, i.e. the executable's file
             // name, to get its folder. This only works if the file name is exactly 17 characters
             // long.
@@ -488,7 +504,7 @@ namespace MaxLonPlugin
         {
 
             // DeRegister on LNS
-            string assemblypath = Context.Parameters["assemblypath"].ToString();
+            string assemblypath = System.Reflection.Assembly.GetExecutingAssembly().Location;
             // Same 17-character removal as in Install.
             InstallationPath = assemblypath.Substring(0, assemblypath.Length - 17);
 
