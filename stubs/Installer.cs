@@ -1,7 +1,7 @@
 // Stand-ins for the libraries that only the installer calls: the LNS object server's networks and
 // systems (LcaObjectServerLib), the LonMark resource-file catalog (LCADRF32Lib, a text file with
 // one directory per line) and the Windows Script Host shortcut (IWshRuntimeLibrary, written as a
-// text file holding its target and description).
+// text file holding its target and description; its name must end in .lnk or .url, as in WSH).
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -132,6 +132,8 @@ namespace IWshRuntimeLibrary
     {
         public object CreateShortcut(string path)
         {
+            if (!path.EndsWith(".lnk", System.StringComparison.OrdinalIgnoreCase) && !path.EndsWith(".url", System.StringComparison.OrdinalIgnoreCase))
+                throw new System.Runtime.InteropServices.COMException("The shortcut pathname must end with .lnk or .url.");
             return new Shortcut(path);
         }
 

@@ -277,7 +277,6 @@ namespace MaxLonPlugin
         {
             IWshShortcut shortcut;
             WshShell shellClass = new WshShellClass();
-            // NameOfShortCut has no ".lnk" extension, so it is saved as given.
             shortcut = (IWshShortcut)shellClass.CreateShortcut(Path.Combine(ShortCutPath, NameOfShortCut));
 
             // The path to the executable that should be invoked when the shortcut is double-clicked
@@ -344,7 +343,8 @@ namespace MaxLonPlugin
             {
                 // A missing key throws, and the catch ignores it. If the extension key fails, the
                 // progID key is not tried.
-                Registry.ClassesRoot.DeleteSubKey(extension);
+                // The extension key holds DefaultIcon, so its whole tree is deleted.
+                Registry.ClassesRoot.DeleteSubKeyTree(extension);
                 Registry.ClassesRoot.DeleteSubKey(progID);
 
             }
@@ -409,11 +409,11 @@ namespace MaxLonPlugin
 
                 if (Directory.Exists(LonWorksPath + "\\import\\MAXLONDev"))
                 {
-                    // Removes an existing folder of that name before the shortcut with the same
-                    // name is created.
+                    // Removes an existing folder of that name before the shortcut MAXLONDev.lnk is
+                    // created.
                     Directory.Delete(LonWorksPath + "\\import\\MAXLONDev",true);
                 }
-                CreateStartupFolderShortcut(LonWorksPath + "\\import", InstallationPath + "\\MAXLONDev", "MAXLONDev");
+                CreateStartupFolderShortcut(LonWorksPath + "\\import", InstallationPath + "\\MAXLONDev", "MAXLONDev.lnk");
 
             }
             catch (Exception) { }
@@ -444,9 +444,7 @@ namespace MaxLonPlugin
 
                 foreach (string Archivo in ArchivoRes)
                 {
-                    // Substring from the last backslash keeps the leading "\\", which gives a
-                    // doubled separator; Windows accepts this.
-                    System.IO.File.Copy(Archivo, LonWorksPath + "\\Types\\User\\MAXLONRes\\" + Archivo.Substring(Archivo.LastIndexOf('\\')), true);
+                    System.IO.File.Copy(Archivo, LonWorksPath + "\\Types\\User\\MAXLONRes\\" + Path.GetFileName(Archivo), true);
 
                 }
             }
@@ -512,20 +510,6 @@ namespace MaxLonPlugin
             Thread.Sleep(2500);
             string LonWorksPath = "";
 
-            try
-            {
-                //Delete Shortcut
-                if (!Directory.Exists(assemblypath + "\\MAXLONDev"))
-                {
-                    Directory.Delete(assemblypath + "\\MAXLONDev", true);
-                }
-            }
-            catch (Exception) { }
-            
-
-
-
-
             // Resources
             try
             {
@@ -542,6 +526,16 @@ namespace MaxLonPlugin
                 if (Directory.Exists(LonWorksPath + "\\Types\\User\\MAXLONRes"))
                 {
                     Directory.Delete(LonWorksPath + "\\Types\\User\\MAXLONRes", true);
+                }
+            }
+            catch (Exception) { }
+
+            try
+            {
+                //Delete Shortcut
+                if (System.IO.File.Exists(LonWorksPath + "\\import\\MAXLONDev.lnk"))
+                {
+                    System.IO.File.Delete(LonWorksPath + "\\import\\MAXLONDev.lnk");
                 }
             }
             catch (Exception) { }
