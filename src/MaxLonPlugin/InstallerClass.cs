@@ -277,7 +277,6 @@ namespace MaxLonPlugin
         {
             IWshShortcut shortcut;
             WshShell shellClass = new WshShellClass();
-            // NameOfShortCut has no ".lnk" extension, so it is saved as given.
             shortcut = (IWshShortcut)shellClass.CreateShortcut(Path.Combine(ShortCutPath, NameOfShortCut));
 
             // The path to the executable that should be invoked when the shortcut is double-clicked
@@ -344,7 +343,8 @@ namespace MaxLonPlugin
             {
                 // A missing key throws, and the catch ignores it. If the extension key fails, the
                 // progID key is not tried.
-                Registry.ClassesRoot.DeleteSubKey(extension);
+                // The extension key holds DefaultIcon, so its whole tree is deleted.
+                Registry.ClassesRoot.DeleteSubKeyTree(extension);
                 Registry.ClassesRoot.DeleteSubKey(progID);
 
             }
@@ -360,16 +360,32 @@ namespace MaxLonPlugin
         }
         #endregion
 
+        /// <summary>
+        /// Mono's installutil runs "/u" as OnBeforeUninstall followed by Install, on the same state.
+        /// </summary>
+        protected override void OnBeforeUninstall(IDictionary savedState)
+        {
+            base.OnBeforeUninstall(savedState);
+            savedState["Uninstall"] = true;
+        }
+
         public override void Install(System.Collections.IDictionary statesaver)
         {
-           
+            if (statesaver.Contains("Uninstall"))
+            {
+                Uninstall(statesaver);
+                return;
+            }
+
             // This local shadows the field, so the field LonWorksPath is set inside GetLonKey
             // while this local gets the value through ref.
             string LonWorksPath="";
             
             ///installation path and lonworks path
 
-            string assemblypath = Context.Parameters["assemblypath"].ToString();
+            // This installer's own assembly: Mono's installutil gives the installer an empty
+            // Context, with no "assemblypath".
+            string assemblypath = System.Reflection.Assembly.GetExecutingAssembly().Location;
             // Removes the last 17 characters of the assembly path, i.e. the executable's file
             // name, to get its folder. This only works if the file name is exactly 17 characters
             // long.
@@ -393,11 +409,11 @@ namespace MaxLonPlugin
 
                 if (Directory.Exists(LonWorksPath + "\\import\\MAXLONDev"))
                 {
-                    // Removes an existing folder of that name before the shortcut with the same
-                    // name is created.
+                    // Removes an existing folder of that name before the shortcut MAXLONDev.lnk is
+                    // created.
                     Directory.Delete(LonWorksPath + "\\import\\MAXLONDev",true);
                 }
-                CreateStartupFolderShortcut(LonWorksPath + "\\import", InstallationPath + "\\MAXLONDev", "MAXLONDev");
+                CreateStartupFolderShortcut(LonWorksPath + "\\import", InstallationPath + "\\MAXLONDev", "MAXLONDev.lnk");
 
             }
             catch (Exception) { }
@@ -428,9 +444,7 @@ namespace MaxLonPlugin
 
                 foreach (string Archivo in ArchivoRes)
                 {
-                    // Substring from the last backslash keeps the leading "\\", which gives a
-                    // doubled separator; Windows accepts this.
-                    System.IO.File.Copy(Archivo, LonWorksPath + "\\Types\\User\\MAXLONRes\\" + Archivo.Substring(Archivo.LastIndexOf('\\')), true);
+                    System.IO.File.Copy(Archivo, LonWorksPath + "\\Types\\User\\MAXLONRes\\" + Path.GetFileName(Archivo), true);
 
                 }
             }
@@ -488,27 +502,13 @@ namespace MaxLonPlugin
         {
 
             // DeRegister on LNS
-            string assemblypath = Context.Parameters["assemblypath"].ToString();
+            string assemblypath = System.Reflection.Assembly.GetExecutingAssembly().Location;
             // Same 17-character removal as in Install.
             InstallationPath = assemblypath.Substring(0, assemblypath.Length - 17);
 
             System.Diagnostics.Process.Start(assemblypath, "/UnRegPlugin");
             Thread.Sleep(2500);
             string LonWorksPath = "";
-
-            try
-            {
-                //Delete Shortcut
-                if (!Directory.Exists(assemblypath + "\\MAXLONDev"))
-                {
-                    Directory.Delete(assemblypath + "\\MAXLONDev", true);
-                }
-            }
-            catch (Exception) { }
-            
-
-
-
 
             // Resources
             try
@@ -526,6 +526,16 @@ namespace MaxLonPlugin
                 if (Directory.Exists(LonWorksPath + "\\Types\\User\\MAXLONRes"))
                 {
                     Directory.Delete(LonWorksPath + "\\Types\\User\\MAXLONRes", true);
+                }
+            }
+            catch (Exception) { }
+
+            try
+            {
+                //Delete Shortcut
+                if (System.IO.File.Exists(LonWorksPath + "\\import\\MAXLONDev.lnk"))
+                {
+                    System.IO.File.Delete(LonWorksPath + "\\import\\MAXLONDev.lnk");
                 }
             }
             catch (Exception) { }
