@@ -33,6 +33,7 @@ namespace PRINOMEX.MaxLon
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.linkLabel1 = new System.Windows.Forms.LinkLabel();
             this.BotonClonar = new System.Windows.Forms.Button();
+            this.BShowInfo = new System.Windows.Forms.Button();
             this.labelVersion = new System.Windows.Forms.Label();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.MenuOpciones = new System.Windows.Forms.MenuStrip();
@@ -74,6 +75,7 @@ namespace PRINOMEX.MaxLon
             this.splitContainer1.Panel1.BackColor = System.Drawing.SystemColors.ControlLight;
             this.splitContainer1.Panel1.Controls.Add(this.linkLabel1);
             this.splitContainer1.Panel1.Controls.Add(this.BotonClonar);
+            this.splitContainer1.Panel1.Controls.Add(this.BShowInfo);
             this.splitContainer1.Panel1.Controls.Add(this.labelVersion);
             this.splitContainer1.Panel1.Controls.Add(this.pictureBox1);
             this.splitContainer1.Panel1.Controls.Add(this.MenuOpciones);
@@ -98,6 +100,7 @@ namespace PRINOMEX.MaxLon
             resources.ApplyResources(this.linkLabel1, "linkLabel1");
             this.linkLabel1.Name = "linkLabel1";
             this.linkLabel1.TabStop = true;
+            this.linkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
             // 
             // BotonClonar
             // 
@@ -105,6 +108,13 @@ namespace PRINOMEX.MaxLon
             this.BotonClonar.Name = "BotonClonar";
             this.BotonClonar.UseVisualStyleBackColor = true;
             this.BotonClonar.Click += new System.EventHandler(this.BotonClonar_Click);
+            // 
+            // BShowInfo
+            // 
+            resources.ApplyResources(this.BShowInfo, "BShowInfo");
+            this.BShowInfo.Name = "BShowInfo";
+            this.BShowInfo.UseVisualStyleBackColor = true;
+            this.BShowInfo.Click += new System.EventHandler(this.BShowInfo_Click);
             // 
             // labelVersion
             // 
@@ -279,6 +289,7 @@ namespace PRINOMEX.MaxLon
         private System.Windows.Forms.Label labelVersion;
         private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.Button BotonClonar;
+        private System.Windows.Forms.Button BShowInfo;
         private System.Windows.Forms.LinkLabel linkLabel1;
         private System.Windows.Forms.Panel PanelOpcionesDisponibles;
         private System.Windows.Forms.GroupBox PanelOpcionesDisponibles_Opciones;

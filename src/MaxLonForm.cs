@@ -182,6 +182,7 @@ namespace PRINOMEX.MaxLon
                 MenuLang.Text = Languagetxt[524];
                 MenuConfig.Text = Languagetxt[525];
                 MenuInfo.Text = Languagetxt[526];
+                BShowInfo.Text = Languagetxt[522];
 
                 // Rebuilds the menus after the texts change, because menu captions come from
                 // Languagetxt.
@@ -1082,6 +1083,7 @@ namespace PRINOMEX.MaxLon
                     if (Linea.Contains(Mydevicetemplate.ProgramId))
                     {
                         Linea = MyFile.ReadLine();
+                        MyFile.Close();
                         return Linea;
                     }
                 }
@@ -1089,10 +1091,10 @@ namespace PRINOMEX.MaxLon
             }
             catch (Exception)
             {
-                MessageBox.Show(Languagetxt[521] + "\\n ProgramList");
+                MessageBox.Show(Languagetxt[521] + "\n ProgramList");
                 return "";
             };
-            MessageBox.Show(Languagetxt[523] + "\\n " + Mydevicetemplate.ProgramId);
+            MessageBox.Show(Languagetxt[523] + "\n " + Mydevicetemplate.ProgramId);
             return "";
         }
         private void BShowInfo_Click(object sender, EventArgs e)
@@ -1104,15 +1106,15 @@ namespace PRINOMEX.MaxLon
             {
                 try
                 {
-                    foreach (string MyDirectory in Directory.GetFiles(Application.StartupPath + "\\Documentation"))
+                    foreach (string MyDirectory in Directory.GetFiles(Application.StartupPath + "\\Documentation", "*", SearchOption.AllDirectories))
                     {
                         string MyFile = MyDirectory;
-                        // The first file in Documentation whose path contains the document name is
-                        // opened.
+                        // The first file in Documentation or its folders (the Info menu's manuals)
+                        // whose path contains the document name is opened.
                         if (MyFile.Contains(NombreDocumento))
                         {
                             Encontrado = true;
-                            Process.Start(MyFile);
+                            OpenWithSystemViewer(MyFile);
                             break;
                         }
                     }
@@ -1123,8 +1125,36 @@ namespace PRINOMEX.MaxLon
                 }
                 if (!Encontrado)
                 {
-                    MessageBox.Show(Languagetxt[521] + "\\n TemplateName: " + NombreDocumento);
+                    MessageBox.Show(Languagetxt[521] + "\n TemplateName: " + NombreDocumento);
                 }
+            }
+        }
+        /// <summary>
+        /// Opens a document or a link with the system's viewer. Mono on Linux does not hand them
+        /// to the desktop's opener (xdg-open) itself, so it is called here, with the path in '/'
+        /// form; a missing file throws, as the shell does on Windows.
+        /// </summary>
+        private static void OpenWithSystemViewer(string Ruta)
+        {
+            if (Environment.OSVersion.Platform != PlatformID.Unix)
+            {
+                Process.Start(Ruta);
+                return;
+            }
+            Ruta = Ruta.Replace('\\', '/');
+            if (Ruta.StartsWith("/") && !File.Exists(Ruta))
+                throw new FileNotFoundException(Ruta);
+            Process.Start("xdg-open", "\"" + Ruta + "\"");
+        }
+        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            try
+            {
+                OpenWithSystemViewer(e.Link.LinkData.ToString());
+            }
+            catch (Exception)
+            {
+                MessageBox.Show(@"File not found");
             }
         }
         #endregion
@@ -1145,7 +1175,7 @@ namespace PRINOMEX.MaxLon
                     if (MyFile.Contains(".Mlan"))
                     {
                         // Creating own menu item, wires its click event to "MenuLang_Click" handler
-                        string[] names = MyFile.Split('\\');
+                        string[] names = MyFile.Split('\\', '/');
                         // The menu text is the file name without ".Mlan". MenuLang_Click rebuilds
                         // the full path from this text.
                         string myName = names[names.Length - 1];
@@ -1215,7 +1245,7 @@ namespace PRINOMEX.MaxLon
             }
             if (!BucleInfinito)
             {
-                MessageBox.Show(Languagetxt[521] + "\\n Documentation Files");
+                MessageBox.Show(Languagetxt[521] + "\n Documentation Files");
             }
         }
 
@@ -1597,7 +1627,7 @@ namespace PRINOMEX.MaxLon
             }
             try
             {
-                Process.Start(Application.StartupPath + @"\Documentation\" + PathRoot + sender.ToString() + ".pdf");
+                OpenWithSystemViewer(Application.StartupPath + @"\Documentation\" + PathRoot + sender.ToString() + ".pdf");
             }
             catch (Exception)
             {
