@@ -182,6 +182,7 @@ namespace PRINOMEX.MaxLon
                 MenuLang.Text = Languagetxt[524];
                 MenuConfig.Text = Languagetxt[525];
                 MenuInfo.Text = Languagetxt[526];
+                BShowInfo.Text = Languagetxt[522];
 
                 // Rebuilds the menus after the texts change, because menu captions come from
                 // Languagetxt.
@@ -1086,6 +1087,7 @@ namespace PRINOMEX.MaxLon
                     if (Linea.Contains(Mydevicetemplate.ProgramId))
                     {
                         Linea = MyFile.ReadLine();
+                        MyFile.Close();
                         return Linea;
                     }
                 }
@@ -1093,10 +1095,10 @@ namespace PRINOMEX.MaxLon
             }
             catch (Exception)
             {
-                MessageBox.Show(Languagetxt[521] + "\\n ProgramList");
+                MessageBox.Show(Languagetxt[521] + "\n ProgramList");
                 return "";
             };
-            MessageBox.Show(Languagetxt[523] + "\\n " + Mydevicetemplate.ProgramId);
+            MessageBox.Show(Languagetxt[523] + "\n " + Mydevicetemplate.ProgramId);
             return "";
         }
         private void BShowInfo_Click(object sender, EventArgs e)
@@ -1116,7 +1118,7 @@ namespace PRINOMEX.MaxLon
                         if (MyFile.Contains(NombreDocumento))
                         {
                             Encontrado = true;
-                            Process.Start(MyFile);
+                            OpenWithSystemViewer(MyFile);
                             break;
                         }
                     }
@@ -1127,8 +1129,36 @@ namespace PRINOMEX.MaxLon
                 }
                 if (!Encontrado)
                 {
-                    MessageBox.Show(Languagetxt[521] + "\\n TemplateName: " + NombreDocumento);
+                    MessageBox.Show(Languagetxt[521] + "\n TemplateName: " + NombreDocumento);
                 }
+            }
+        }
+        /// <summary>
+        /// Opens a document or a link with the system's viewer. Mono on Linux does not hand them
+        /// to the desktop's opener (xdg-open) itself, so it is called here, with the path in '/'
+        /// form; a missing file throws, as the shell does on Windows.
+        /// </summary>
+        private static void OpenWithSystemViewer(string Ruta)
+        {
+            if (Environment.OSVersion.Platform != PlatformID.Unix)
+            {
+                Process.Start(Ruta);
+                return;
+            }
+            Ruta = Ruta.Replace('\\', '/');
+            if (Ruta.StartsWith("/") && !File.Exists(Ruta))
+                throw new FileNotFoundException(Ruta);
+            Process.Start("xdg-open", "\"" + Ruta + "\"");
+        }
+        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            try
+            {
+                OpenWithSystemViewer(e.Link.LinkData.ToString());
+            }
+            catch (Exception)
+            {
+                MessageBox.Show(@"File not found");
             }
         }
         #endregion
@@ -1149,7 +1179,7 @@ namespace PRINOMEX.MaxLon
                     if (MyFile.Contains(".Mlan"))
                     {
                         // Creating own menu item, wires its click event to "MenuLang_Click" handler
-                        string[] names = MyFile.Split('\\');
+                        string[] names = MyFile.Split('\\', '/');
                         // The menu text is the file name without ".Mlan". MenuLang_Click rebuilds
                         // the full path from this text.
                         string myName = names[names.Length - 1];
@@ -1219,7 +1249,7 @@ namespace PRINOMEX.MaxLon
             }
             if (!BucleInfinito)
             {
-                MessageBox.Show(Languagetxt[521] + "\\n Documentation Files");
+                MessageBox.Show(Languagetxt[521] + "\n Documentation Files");
             }
         }
 
@@ -1613,7 +1643,7 @@ namespace PRINOMEX.MaxLon
             }
             try
             {
-                Process.Start(Application.StartupPath + @"\Documentation\" + PathRoot + sender.ToString() + ".pdf");
+                OpenWithSystemViewer(Application.StartupPath + @"\Documentation\" + PathRoot + sender.ToString() + ".pdf");
             }
             catch (Exception)
             {
