@@ -218,8 +218,8 @@ namespace PRINOMEX.MaxLon
         {
             int i = 0;
             // Before the review finishes, the form stays hidden. The timer retries activation
-            // instead of blocking here.
-            if (VersionReviewDone == ReviewStatus.NotReviewed)
+            // instead of blocking here, or ends the plug-in after "Update now" (ReviewedAndExit).
+            if (VersionReviewDone != ReviewStatus.Reviewed)
             {
                 this.Visible = false;
                 timerUpdateControl.Enabled = true;
