@@ -350,7 +350,7 @@ namespace PRINOMEX.MaxLon
             bUPdateNow.Enabled = false;
             bUPdateLater.Enabled = false;
 
-            string strError = MaxLonForm.Languagetxt[519] + " http://www.vendor.example/descargas/MaxLon/" + FileName;
+            string strError = MaxLonForm.Languagetxt[519] + " http://www.vendor.example/descargas/MaxLon" + FileName;
             strError = strError.Replace("\\n", "\n");
             System.Windows.Forms.MessageBox.Show(strError);
             try
@@ -388,7 +388,12 @@ namespace PRINOMEX.MaxLon
             string[] parametros = { "DateOfNextReview", DateOfNextReview.ToString() };
             MyCommonFuncion.WriteOptionFile(parametros);
 
-            System.Diagnostics.Process.Start(Path.GetTempPath() + FileName.Substring(1));
+            // Mono on Linux (6.x) never hands a file that is not a program to the system's opener
+            // (Process.Start throws "Access denied"), so there the file goes to xdg-open itself.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                System.Diagnostics.Process.Start("xdg-open", Path.GetTempPath() + FileName.Substring(1));
+            else
+                System.Diagnostics.Process.Start(Path.GetTempPath() + FileName.Substring(1));
             MaxLonForm.VersionReviewDone = ReviewStatus.ReviewedAndExit;
 
             this.Close();
