@@ -103,6 +103,7 @@ namespace PRINOMEX.MaxLon
                         this.Top = (Screen.PrimaryScreen.WorkingArea.Height - this.Height) / 2;
                         this.Left = (Screen.PrimaryScreen.WorkingArea.Width - this.Width) / 2;
                     }
+                    sr.Close(); // frees the connection: two left open make the next check wait for its time-out
                 }
                 catch (Exception)
                 {
