@@ -103,6 +103,7 @@ namespace PRINOMEX.MaxLon
                         this.Top = (Screen.PrimaryScreen.WorkingArea.Height - this.Height) / 2;
                         this.Left = (Screen.PrimaryScreen.WorkingArea.Width - this.Width) / 2;
                     }
+                    sr.Close(); // frees the connection: two left open make the next check wait for its time-out
                 }
                 catch (Exception)
                 {
@@ -350,7 +351,7 @@ namespace PRINOMEX.MaxLon
             bUPdateNow.Enabled = false;
             bUPdateLater.Enabled = false;
 
-            string strError = MaxLonForm.Languagetxt[519] + " http://www.vendor.example/descargas/MaxLon/" + FileName;
+            string strError = MaxLonForm.Languagetxt[519] + " http://www.vendor.example/descargas/MaxLon" + FileName;
             strError = strError.Replace("\\n", "\n");
             System.Windows.Forms.MessageBox.Show(strError);
             try
@@ -388,7 +389,7 @@ namespace PRINOMEX.MaxLon
             string[] parametros = { "DateOfNextReview", DateOfNextReview.ToString() };
             MyCommonFuncion.WriteOptionFile(parametros);
 
-            System.Diagnostics.Process.Start(Path.GetTempPath() + FileName.Substring(1));
+            MaxLonForm.OpenWithSystemViewer(Path.GetTempPath() + FileName.Substring(1));
             MaxLonForm.VersionReviewDone = ReviewStatus.ReviewedAndExit;
 
             this.Close();

@@ -219,8 +219,8 @@ namespace PRINOMEX.MaxLon
         {
             int i = 0;
             // Before the review finishes, the form stays hidden. The timer retries activation
-            // instead of blocking here.
-            if (VersionReviewDone == ReviewStatus.NotReviewed)
+            // instead of blocking here, or ends the plug-in after "Update now" (ReviewedAndExit).
+            if (VersionReviewDone != ReviewStatus.Reviewed)
             {
                 this.Visible = false;
                 timerUpdateControl.Enabled = true;
@@ -1138,7 +1138,7 @@ namespace PRINOMEX.MaxLon
         /// to the desktop's opener (xdg-open) itself, so it is called here, with the path in '/'
         /// form; a missing file throws, as the shell does on Windows.
         /// </summary>
-        private static void OpenWithSystemViewer(string Ruta)
+        internal static void OpenWithSystemViewer(string Ruta)
         {
             if (Environment.OSVersion.Platform != PlatformID.Unix)
             {
