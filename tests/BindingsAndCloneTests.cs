@@ -15,7 +15,7 @@ namespace MaxLonPlugin.Tests
         public void ReplicateBindingsToAllConnectsEachDeviceSharingTheCommonPartToItself()
         {
             using (Plugin plugin = new Plugin("subsystem", "Floor1"))
-            using (MessageBoxes boxes = new MessageBoxes())
+            using (Answers boxes = new Answers(text => false))
             {
                 ReplicarBindings panel = OpenBindings(plugin, "Room101");
                 Tick(plugin, panel, "Room101.nvoSwCHOutput[0]/Room101.nviLaInput[0]");
@@ -34,7 +34,7 @@ namespace MaxLonPlugin.Tests
         public void ReplicateBindingsAskingConnectsOnlyTheTickedDevices()
         {
             using (Plugin plugin = new Plugin("subsystem", "Floor1"))
-            using (MessageBoxes boxes = new MessageBoxes())
+            using (Answers boxes = new Answers(text => false))
             {
                 ReplicarBindings panel = OpenBindings(plugin, "Room101");
                 Assert.Equal(MaxLonForm.Languagetxt[422], plugin.Get<Label>("LpanelReplicarBindingsHabCode", panel).Text);
@@ -57,7 +57,7 @@ namespace MaxLonPlugin.Tests
         public void ReplicateBindingsOnADeviceLaunchFindsTheDevicesOfTheLaunch()
         {
             using (Plugin plugin = new Plugin("device", "Room101", "Room102", "Room103"))
-            using (MessageBoxes boxes = new MessageBoxes())
+            using (Answers boxes = new Answers(text => false))
             {
                 ReplicarBindings panel = OpenBindings(plugin, "Room101");
                 Tick(plugin, panel, "Room101.nvoSwCHOutput[0]/Room101.nviLaInput[0]");
@@ -73,7 +73,7 @@ namespace MaxLonPlugin.Tests
         public void ReplicatedConnectionKeepsItsOwnTemplateWhenOnlyALaterOneIsTicked()
         {
             using (Plugin plugin = new Plugin("subsystem", "Floor1"))
-            using (MessageBoxes boxes = new MessageBoxes())
+            using (Answers boxes = new Answers(text => false))
             {
                 ReplicarBindings panel = OpenBindings(plugin, "Room102");
                 Tick(plugin, panel, "Room101.nvoSblndSetting[0]/Room102.nviSblndCmd[0]");
@@ -133,35 +133,6 @@ namespace MaxLonPlugin.Tests
             LcaNetworkVariables targets = file.FindDevice(device).Interface.NetworkVariables[nv].NVTargets;
             for (int i = 1; i <= targets.Count; i++)
                 yield return targets[i].AppDeviceName + "/" + targets[i].ProgrammaticName;
-        }
-
-        /// <summary>Closes every message box shown until disposed, keeping their texts.</summary>
-        sealed class MessageBoxes : IDisposable
-        {
-            public readonly List<string> Texts = new List<string>();
-            readonly Timer timer = new Timer { Interval = 50 };
-
-            public MessageBoxes()
-            {
-                timer.Tick += delegate
-                {
-                    foreach (Form box in Application.OpenForms.OfType<Form>().ToList())
-                    {
-                        FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        if (text != null && box.Visible)
-                        {
-                            Texts.Add((string)text.GetValue(box));
-                            box.Close();
-                        }
-                    }
-                };
-                timer.Start();
-            }
-
-            public void Dispose()
-            {
-                timer.Dispose();
-            }
         }
     }
 }

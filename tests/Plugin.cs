@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -103,6 +104,55 @@ namespace MaxLonPlugin.Tests
                 Form.Close();
             Form.Dispose();
             File.Delete(NetworkPath);
+        }
+    }
+
+    /// <summary>
+    /// Answers every message box the program opens until disposed, Yes when yes(text) holds and No
+    /// otherwise (OK for a box without them), keeping the texts and captions; a file dialog gets
+    /// FileName and is accepted.
+    /// </summary>
+    internal sealed class Answers : IDisposable
+    {
+        public readonly List<string> Texts = new List<string>();
+        public readonly List<string> Captions = new List<string>();
+        public string FileName;
+        readonly Timer timer = new Timer { Interval = 50 };
+        readonly HashSet<Form> answered = new HashSet<Form>();
+
+        public Answers(Func<string, bool> yes)
+        {
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && !(f is MaxLonForm) && !answered.Contains(f));
+                if (dialog == null)
+                    return;
+                answered.Add(dialog);
+                FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                if (text != null)
+                {
+                    Texts.Add((string)text.GetValue(dialog));
+                    Captions.Add(dialog.Text);
+                    List<Button> buttons = dialog.Controls.OfType<Button>().ToList();
+                    Button button = buttons.FirstOrDefault(b => b.Text.Replace("&", "") == (yes(Texts.Last()) ? "Yes" : "No")) ?? buttons.Single();
+                    button.PerformClick();
+                    return;
+                }
+                object owner = dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                Get<ComboBox>(owner, "fileNameComboBox").Text = FileName;
+                Get<Button>(owner, "openSaveButton").PerformClick();
+            };
+            timer.Start();
+        }
+
+        static T Get<T>(object owner, string name)
+        {
+            return (T)typeof(FileDialog).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
         }
     }
 }

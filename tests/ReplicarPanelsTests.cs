@@ -15,7 +15,7 @@ namespace MaxLonPlugin.Tests
         public void NVsReplicatedToAllWriteTheTypedInputToTheOtherDevicesOfTheTemplate()
         {
             using (Plugin plugin = new Plugin("subsystem", "Floor1"))
-            using (Boxes boxes = new Boxes())
+            using (Answers boxes = new Answers(text => false))
             {
                 ReplicarNVs panel = OpenNVs(plugin, 1);
                 Box(plugin.Get<GroupBox>("PanelReplicarNVs_ListadoNVs", panel), "nviLaInput[0]").Text = "100,0 1";
@@ -31,7 +31,7 @@ namespace MaxLonPlugin.Tests
         public void NVsReplicatedAskingWriteOnlyToTheTickedDevicesAndLetThePanelBeLeft()
         {
             using (Plugin plugin = new Plugin("subsystem", "Floor1"))
-            using (Boxes boxes = new Boxes())
+            using (Answers boxes = new Answers(text => false))
             {
                 ReplicarNVs panel = OpenNVs(plugin, 1);
                 Box(plugin.Get<GroupBox>("PanelReplicarNVs_ListadoNVs", panel), "nviLaInput[0]").Text = "100,0 1";
@@ -53,7 +53,7 @@ namespace MaxLonPlugin.Tests
         public void CPsReplicatedToAllWriteEveryShownAndTypedValueToEachDeviceOfTheTemplate()
         {
             using (Plugin plugin = new Plugin("subsystem", "Floor1"))
-            using (Boxes boxes = new Boxes())
+            using (Answers boxes = new Answers(text => false))
             {
                 ReplicarCPs panel = OpenCPs(plugin, 1);
                 Box(plugin.Get<GroupBox>("PanelReplicarCPs_ListadoCPs", panel), "UCPTsbType").Text = "SBT_SLATS_WITHCTRL";
@@ -71,7 +71,7 @@ namespace MaxLonPlugin.Tests
         public void CPsReplicatedAskingWriteOnlyToTheTickedDevices()
         {
             using (Plugin plugin = new Plugin("subsystem", "Floor1"))
-            using (Boxes boxes = new Boxes())
+            using (Answers boxes = new Answers(text => false))
             {
                 ReplicarCPs panel = OpenCPs(plugin, 1);
                 Box(plugin.Get<GroupBox>("PanelReplicarCPs_ListadoCPs", panel), "UCPTsbType").Text = "SBT_SLATS_WITHCTRL";
@@ -93,7 +93,7 @@ namespace MaxLonPlugin.Tests
         public void ArrayCPsReplicateElementByElement()
         {
             using (Plugin plugin = new Plugin("subsystem", "Floor1"))
-            using (Boxes boxes = new Boxes())
+            using (Answers boxes = new Answers(text => false))
             {
                 ReplicarCPs panel = OpenCPs(plugin, 0);
                 Box(plugin.Get<GroupBox>("PanelReplicarCPs_ListadoCPs", panel), "UCPTlightScene[2]").Text = "BOOL_TRUE 20,0 1";
@@ -130,31 +130,6 @@ namespace MaxLonPlugin.Tests
         static object NV(Plugin plugin, string device, string nv)
         {
             return plugin.Network.FindDevice(device).Interface.NetworkVariables[nv].Value;
-        }
-
-        /// <summary>Closes every message box shown while it lives, keeping their texts.</summary>
-        class Boxes : IDisposable
-        {
-            public readonly List<string> Texts = new List<string>();
-            readonly Timer timer = new Timer { Interval = 50 };
-
-            public Boxes()
-            {
-                timer.Tick += delegate
-                {
-                    foreach (Form box in Application.OpenForms.OfType<Form>().Where(f => f.Visible && !(f is MaxLonForm)).ToList())
-                    {
-                        Texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-                        box.Close();
-                    }
-                };
-                timer.Start();
-            }
-
-            public void Dispose()
-            {
-                timer.Dispose();
-            }
         }
     }
 }
