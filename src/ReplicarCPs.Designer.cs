@@ -289,10 +289,10 @@ namespace PRINOMEX.MaxLon
             // Define List size y location on panel
             int locx = 5;
             int locy = 20;
-            int size = 50;
+            int size = 14;
 
             int locxDist = 15;
-            int locyDist = 10;
+            int locyDist = 20;
             string PreviusFbName = "";
 
             // Show Panel and cps list box.
