@@ -299,6 +299,7 @@ namespace PRINOMEX.MaxLon
                                                     // In this branch entries are NodeIds, matching
                                                     // DevicesListedFromSubsystem = false.
                                                     iIndiceDevices[DevicesList.Items.Count - 1] = Mydevice.NodeId;
+                                                    DevicesList.SelectedIndex = DevicesList.Items.Count - 1;
                                                     DevicesListedFromSubsystem = false;
                                                 }
                                             }

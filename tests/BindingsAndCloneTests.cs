@@ -110,6 +110,17 @@ namespace MaxLonPlugin.Tests
             }
         }
 
+        [Fact]
+        public void CloneOnASingleDeviceLaunchTakesTheLaunchedDeviceAsPattern()
+        {
+            using (Plugin plugin = new Plugin("device", "Room101"))
+            {
+                plugin.Get<Button>("BotonClonar").PerformClick();
+                CheckedListBox devices = plugin.Get<CheckedListBox>("CPBFCheckList", plugin.Editor<CloneDevs>());
+                Assert.Equal(new[] { "Room102", "Room103" }, devices.CheckedItems.Cast<string>());
+            }
+        }
+
         /// <summary>Picks a device in the list and opens its binding replication panel.</summary>
         static ReplicarBindings OpenBindings(Plugin plugin, string device)
         {
