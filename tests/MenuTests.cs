@@ -46,8 +46,11 @@ namespace MaxLonPlugin.Tests
                 ToolStripMenuItem menu = plugin.Get<ToolStripMenuItem>("MenuLang");
                 Assert.Equal(MaxLonForm.Languagetxt[528], MessageOf(menu.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Corto").PerformClick));
 
-                Plugin.OnDialog<Form>(dialog => ChooseFile(dialog, misnamed.Path));
-                Assert.Equal(MaxLonForm.Languagetxt[527], MessageOf(menu.DropDownItems.Cast<ToolStripItem>().Last().PerformClick));
+                using (Answers answers = new Answers(answer => false) { FileName = misnamed.Path })
+                {
+                    menu.DropDownItems.Cast<ToolStripItem>().Last().PerformClick();
+                    Assert.Equal(new[] { MaxLonForm.Languagetxt[527] }, answers.Texts);
+                }
 
                 Assert.Equal(MaxLonForm.Languagetxt[524], menu.Text);
                 Assert.Equal(text, File.ReadAllText(Path.Combine(Folder, "Lang.Mlan")));
@@ -106,16 +109,6 @@ namespace MaxLonPlugin.Tests
                 action();
             }
             return text;
-        }
-
-        /// <summary>Types a file's path into the open-file dialog (Mono's) and opens it.</summary>
-        static void ChooseFile(Form dialog, string path)
-        {
-            object fileDialog = dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
-            FieldInfo name = typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic);
-            FieldInfo open = typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic);
-            ((ComboBox)name.GetValue(fileDialog)).Text = path;
-            ((Button)open.GetValue(fileDialog)).PerformClick();
         }
 
         /// <summary>A data file of the output folder, given other lines for the test and put back (or removed) after it.</summary>

@@ -50,8 +50,9 @@ namespace UpdateServerStandIn
             for (string header = reader.ReadLine(); !string.IsNullOrEmpty(header); header = reader.ReadLine()) { }
             string path = Uri.UnescapeDataString(new Uri(new Uri("http://localhost/"), request.Split(' ')[1]).AbsolutePath);
             string file = Path.Combine(Folder, path.TrimStart('/'));
-            byte[] body = File.Exists(file) ? File.ReadAllBytes(file) : Encoding.ASCII.GetBytes("Not found");
-            string status = File.Exists(file) ? "200 OK" : "404 Not Found";
+            bool found = File.Exists(file);
+            byte[] body = found ? File.ReadAllBytes(file) : Encoding.ASCII.GetBytes("Not found");
+            string status = found ? "200 OK" : "404 Not Found";
             Console.WriteLine(request + " -> " + status);
             byte[] head = Encoding.ASCII.GetBytes("HTTP/1.0 " + status + "\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n");
             stream.Write(head, 0, head.Length);
