@@ -167,7 +167,8 @@ namespace PRINOMEX.MaxLon
 						FCULabelConfig.Visible = true; FCUListConfig.Visible = true;
 						FCUListConfig.Items.Clear();
 						string[] aux = MaxLonForm.MyUCPT.Value.ToString().Split(MaxLonForm.delimitersCountMode);
-						// This suppresses ItemCheck while the blank items are checked. Otherwise
+						// This suppresses ItemCheck while the items, numbered so that each keeps its own
+						// tick, are checked. Otherwise
 						// the handler would rebuild the list before all the items exist.
 						DisableNameChange = true;
 						bool ExistWNV = false;
@@ -185,7 +186,7 @@ namespace PRINOMEX.MaxLon
 							k = 0;
 							do
 							{
-								FCUListConfig.Items.Add("");
+								FCUListConfig.Items.Add(k);
 								// With the water NV, value fields 0-8 map one to one onto nine
 								// items.
 								if (aux[k] == "1") { FCUListConfig.SetItemCheckState(k, CheckState.Checked); }
@@ -197,27 +198,27 @@ namespace PRINOMEX.MaxLon
 						{
 							// Without the water NV, only fields 1, 2, 5, 6, 9 and 10 are shown, as
 							// items 0-5. Save writes zeros back into the skipped positions.
-							FCUListConfig.Items.Add("");
+							FCUListConfig.Items.Add(0);
 							if (aux[1] == "1") { FCUListConfig.SetItemCheckState(0, CheckState.Checked); }
 							else { FCUListConfig.SetItemCheckState(0, CheckState.Unchecked); }
 
-							FCUListConfig.Items.Add("");
+							FCUListConfig.Items.Add(1);
 							if (aux[2] == "1") { FCUListConfig.SetItemCheckState(1, CheckState.Checked); }
 							else { FCUListConfig.SetItemCheckState(1, CheckState.Unchecked); }
 
-							FCUListConfig.Items.Add("");
+							FCUListConfig.Items.Add(2);
 							if (aux[5] == "1") { FCUListConfig.SetItemCheckState(2, CheckState.Checked); }
 							else { FCUListConfig.SetItemCheckState(2, CheckState.Unchecked); }
 
-							FCUListConfig.Items.Add("");
+							FCUListConfig.Items.Add(3);
 							if (aux[6] == "1") { FCUListConfig.SetItemCheckState(3, CheckState.Checked); }
 							else { FCUListConfig.SetItemCheckState(3, CheckState.Unchecked); }
 
-							FCUListConfig.Items.Add("");
+							FCUListConfig.Items.Add(4);
 							if (aux[9] == "1") { FCUListConfig.SetItemCheckState(4, CheckState.Checked); }
 							else { FCUListConfig.SetItemCheckState(4, CheckState.Unchecked); }
 
-							FCUListConfig.Items.Add("");
+							FCUListConfig.Items.Add(5);
 							if (aux[10] == "1") { FCUListConfig.SetItemCheckState(5, CheckState.Checked); }
 							else { FCUListConfig.SetItemCheckState(5, CheckState.Unchecked); }
 						}

@@ -10,24 +10,23 @@ namespace MaxLonPlugin.Tests
     public class FanCoilUnitTests
     {
         [Fact]
-        public void ShowsTheBlockPastItsDisplayFlagsAndWritesALimitAnOffsetAFlagAndTheDefaultState()
+        public void ShowsTheBlockAndWritesALimitAnOffsetAConfigurationRowAndTheDefaultState()
         {
             using (Plugin plugin = new Plugin("fblock", "Room101/Fan coil 1"))
             {
                 FanCoilUnit fcu = plugin.Editor<FanCoilUnit>();
-                CheckedListBox display = plugin.Get<CheckedListBox>("FCUListDisplay", fcu);
-                // UCPTdisplay "0 1 1 0 0 1 0 0 0 1 0 1 1 ...": fields 1-6 and 9-12 are the ten items.
-                Assert.Equal(new[] { 0, 1, 4, 6, 8, 9 }, display.CheckedIndices.Cast<int>());
-                Assert.Equal(MaxLonForm.Languagetxt[270], display.Items[0]);
-                Assert.Equal(9, plugin.Get<CheckedListBox>("FCUListConfig", fcu).Items.Count);
+                CheckedListBox config = plugin.Get<CheckedListBox>("FCUListConfig", fcu);
+                // UCPTfanCoilConfig "0 1 1 0 0 1 0 0 1 ...": with nviWaterTemp, fields 0-8 are the nine items.
+                Assert.Equal(new[] { 1, 2, 5, 8 }, config.CheckedIndices.Cast<int>());
+                Assert.Equal(MaxLonForm.Languagetxt[249], config.Items[1]);
                 Assert.Equal(21m, fcu.FCUValueOccupiedHeat.Value);
                 Assert.Equal(2.5m, plugin.Get<NumericUpDown>("FCUDelayTime", fcu).Value);
                 Assert.Equal("ON", plugin.Get<ComboBox>("FCUValue2DefValue", fcu).SelectedItem);
 
                 plugin.Get<NumericUpDown>("FCUMaxRange", fcu).Value = 30;
                 plugin.Get<NumericUpDown>("FCUTempOffset", fcu).Value = -1.5m;
-                display.SelectedIndex = 2;
-                display.SetItemChecked(2, true);
+                config.SelectedIndex = 3;
+                config.SetItemChecked(3, true);
                 plugin.Get<ComboBox>("FCUValue2DefValue", fcu).SelectedItem = "OFF";
                 Assert.False(plugin.Get<NumericUpDown>("FCUDefValue1", fcu).Enabled);
 
@@ -35,8 +34,25 @@ namespace MaxLonPlugin.Tests
                 Assert.Equal("5 30", block.ConfigProperties["UCPTtempLimits"].Value);
                 Assert.Equal("30", block.NetworkVariables["nviSetPoint[0]"].ConfigProperties["SCPTmaxRnge"].Value);
                 Assert.Equal("-1,5", block.ConfigProperties["SCPToffsetTemp"].Value);
-                Assert.Equal("0 1 1 1 0 1 0 0 0 1 0 1 1 0 0 0", block.ConfigProperties["UCPTdisplay"].Value);
+                Assert.Equal("0 1 1 1 0 1 0 0 1 0 0 0 0 0 0 0", block.ConfigProperties["UCPTfanCoilConfig"].Value);
                 Assert.Equal("50,0 0", block.ConfigProperties["UCPTdefValue"].Value);
+            }
+        }
+
+        [Fact]
+        public void ShowsTheDisplayFlagsAndWritesATickedOne()
+        {
+            using (Plugin plugin = new Plugin("fblock", "Room101/Fan coil 2"))
+            {
+                CheckedListBox display = plugin.Get<CheckedListBox>("FCUListDisplay", plugin.Editor<FanCoilUnit>());
+                // UCPTdisplay "0 1 0 1 0 1 0 0 0 1 1 0 1 ...": fields 1-6 and 9-12 are the ten items.
+                Assert.Equal(new[] { 0, 2, 4, 6, 7, 9 }, display.CheckedIndices.Cast<int>());
+                Assert.Equal(MaxLonForm.Languagetxt[270], display.Items[0]);
+
+                display.SelectedIndex = 1;
+                display.SetItemChecked(1, true);
+
+                Assert.Equal("0 1 1 1 0 1 0 0 0 1 1 0 1 0 0 0", plugin.Close().FindBlock("Room101/Fan coil 2").ConfigProperties["UCPTdisplay"].Value);
             }
         }
 
@@ -68,7 +84,6 @@ namespace MaxLonPlugin.Tests
             using (Plugin plugin = new Plugin("fblock", "Room101/Fan coil 2"))
             {
                 FanCoilUnit fcu = plugin.Editor<FanCoilUnit>();
-                Assert.Equal(6, plugin.Get<CheckedListBox>("FCUListConfig", fcu).Items.Count);
                 decimal shown = 0;
                 Plugin.OnDialog<Sub_ConfigFCU>(dialog =>
                 {
@@ -89,7 +104,7 @@ namespace MaxLonPlugin.Tests
         [Fact]
         public void RangeAndDisplayTooltipsGoOnTheirOwnLabels()
         {
-            using (Plugin plugin = new Plugin("fblock", "Room101/Fan coil 1"))
+            using (Plugin plugin = new Plugin("fblock", "Room101/Fan coil 2"))
             {
                 FanCoilUnit fcu = plugin.Editor<FanCoilUnit>();
                 ToolTip tip = plugin.Get<ToolTip>("toolTipFCU", fcu);
