@@ -483,6 +483,8 @@ namespace PRINOMEX.MaxLon
       // before a use choice makes them visible.
       SWTValueEasyConfigScene1.Value = SWTValueScenePrimary.Value;
       SWTValueEasyConfigScene2.Value = SWTValueSceneSecondary.Value;
+      // The connection is read before a use choice resets it to "Normally open" (text 162).
+      object connection = SWTValueInputConnection.SelectedItem;
 
       // The checks run in order and the first match wins. An input whose On event is a toggle
       // counts as a plain toggle light even if its short or hold events are set too.
@@ -524,7 +526,7 @@ namespace PRINOMEX.MaxLon
         SWTVaueInputUse.SelectedItem = MaxLonForm.Languagetxt[492];
         SWTValueEasyConfig1InputUse.SelectedItem = (MaxLonForm.Languagetxt[498]);
         // closed/open
-        SWTValueEasyConfig2InputUse.SelectedItem = SWTValueInputConnection.SelectedItem.ToString();
+        SWTValueEasyConfig2InputUse.SelectedItem = connection.ToString();
       }
       else if (SwitchValueFromText(SWTValueOnEvent.Text) == "EV_RECALL_SCENEPRIAMRY" && SwitchValueFromText(SWTValueOffEvent.Text) == "EV_RECALL_SCENESECONDARY")
       {
@@ -532,7 +534,7 @@ namespace PRINOMEX.MaxLon
         SWTVaueInputUse.SelectedItem = MaxLonForm.Languagetxt[492];
         SWTValueEasyConfig1InputUse.SelectedItem = (MaxLonForm.Languagetxt[496]);
         // closed/open
-        SWTValueEasyConfig2InputUse.SelectedItem = SWTValueInputConnection.SelectedItem.ToString();
+        SWTValueEasyConfig2InputUse.SelectedItem = connection.ToString();
       }
       else if (SwitchValueFromText(SWTValueOnEvent.Text) == "EV_SUNBUP" || SwitchValueFromText(SWTValueOnEvent.Text) == "EV_SUNBDOWN" || SwitchValueFromText(SWTValueShortEvent.Text) == "EV_SUNBUP" || SwitchValueFromText(SWTValueShortEvent.Text) == "EV_SUNBDOWN")
       {

@@ -72,9 +72,7 @@ namespace MaxLonPlugin.Tests
         [InlineData(492, 496, "UCPToffEventAdv", "EV_RECALL_SCENESECONDARY")]  // detector, recall scenes
         public void EasyModeAndItsChoiceAreSavedAndShownAgainWhenTheBlockIsReopened(int use, int option, string cp, string value)
         {
-            string options = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Options.Mcfg");
-            string original = File.ReadAllText(options);
-            try
+            KeepingOptions(() =>
             {
                 using (Plugin plugin = new Plugin("device", "Room101"))
                 {
@@ -94,11 +92,29 @@ namespace MaxLonPlugin.Tests
                     plugin.Close();
                     Assert.Equal(value, plugin.Value(Block, cp));
                 }
-            }
-            finally
+            });
+        }
+
+        [Fact]
+        public void EasyModeReopensOnTheConnectionTheBlockHoldsAndKeepsIt()
+        {
+            KeepingOptions(() =>
             {
-                File.WriteAllText(options, original);
-            }
+                using (Plugin plugin = new Plugin("device", "Room101"))
+                {
+                    plugin.Pick("Switch 1");
+                    Switch sw = plugin.Editor<Switch>();
+                    plugin.Get<ComboBox>("cUseSimpleConfig", sw).SelectedItem = L[489];
+                    plugin.Get<ComboBox>("SWTVaueInputUse", sw).SelectedItem = L[492];
+                    plugin.Get<ComboBox>("SWTValueEasyConfig2InputUse", sw).SelectedItem = L[163];
+                    plugin.Pick("Node Object");
+                    Assert.Equal("EV_ON", plugin.Value(Block, "UCPTonEventAdv"));
+
+                    plugin.Pick("Switch 1");
+                    Assert.Equal(L[163], plugin.Get<ComboBox>("SWTValueEasyConfig2InputUse", plugin.Editor<Switch>()).Text);
+                    Assert.Equal("CON_NCLOSE", plugin.Close().FindBlock(Block).ConfigProperties["UCPTinputConnection"].Value);
+                }
+            });
         }
 
         [Fact]
@@ -114,6 +130,15 @@ namespace MaxLonPlugin.Tests
                                      "nciToggleAction", "nciMaxRnge", "nciMinRnge", "TA_OFF_LASTONVAL", "OC_OCCUPIED", "OC_STANDBY" },
                     names.Select(n => plugin.Get<Control>(n, sw)).Select(c => { Plugin.Hover(c); return tip.GetToolTip(c); }));
             }
+        }
+
+        // The easy mode choice is kept in the output folder's Options.Mcfg.
+        private static void KeepingOptions(Action test)
+        {
+            string options = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Options.Mcfg");
+            string original = File.ReadAllText(options);
+            try { test(); }
+            finally { File.WriteAllText(options, original); }
         }
 
         private static string[] TypeAndRanges(Plugin plugin, Switch sw)
