@@ -1137,7 +1137,8 @@ namespace PRINOMEX.MaxLon
         /// <summary>
         /// Opens a document or a link with the system's viewer. Mono on Linux does not hand them
         /// to the desktop's opener (xdg-open) itself, so it is called here, with the path in '/'
-        /// form; a missing file throws, as the shell does on Windows.
+        /// form (an address starting "www." as a web address, as the Windows shell takes it); a
+        /// missing file throws, as the shell does on Windows.
         /// </summary>
         internal static void OpenWithSystemViewer(string Ruta)
         {
@@ -1147,6 +1148,8 @@ namespace PRINOMEX.MaxLon
                 return;
             }
             Ruta = Ruta.Replace('\\', '/');
+            if (Ruta.StartsWith("www."))
+                Ruta = "http://" + Ruta;
             if (Ruta.StartsWith("/") && !File.Exists(Ruta))
                 throw new FileNotFoundException(Ruta);
             Process.Start("xdg-open", "\"" + Ruta + "\"");
