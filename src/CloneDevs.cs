@@ -79,7 +79,7 @@ namespace PRINOMEX.MaxLon
                         // Stores the collection index, not the name, so the click handler can
                         // fetch the device again. Only 10000 slots exist.
                         ListaDevToClon[iIndiceDevToClon++] = i; // indice del Device
-                        CPBFCheckList.Items.Add(MyDevice.Name, true);
+                        CPBFCheckList.Items.Add(MyDevice.Name);
                     }
                 }
             }

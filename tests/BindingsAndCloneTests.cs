@@ -42,7 +42,7 @@ namespace MaxLonPlugin.Tests
                 plugin.Get<TextBox>("TpanelReplicarBindingsHabCode", panel).Text = "Room";
                 plugin.Get<Button>("BpanelReplicarBindingsReplicarPreguntando", panel).PerformClick();
                 CheckedListBox devices = plugin.Get<CheckedListBox>("panelReplicarBindings_checkedListBoxDevicesToClonBindings", panel);
-                Assert.Equal(new[] { "Room102", "Room103" }, devices.CheckedItems.Cast<string>());
+                Assert.Equal(new[] { "Room102", "Room103" }, devices.Items.Cast<string>());
                 devices.SetItemChecked(0, false);
                 plugin.Get<Button>("BpanelReplicarBindingsInitReplicarPreguntando", panel).PerformClick();
 
@@ -98,8 +98,8 @@ namespace MaxLonPlugin.Tests
                 plugin.Get<Button>("BotonClonar").PerformClick();
                 CloneDevs panel = plugin.Editor<CloneDevs>();
                 CheckedListBox devices = plugin.Get<CheckedListBox>("CPBFCheckList", panel);
-                Assert.Equal(new[] { "Room101", "Room102" }, devices.CheckedItems.Cast<string>());
-                devices.SetItemChecked(0, false);
+                Assert.Equal(new[] { "Room101", "Room102" }, devices.Items.Cast<string>());
+                devices.SetItemChecked(1, true);
                 plugin.Get<Button>("CPBFButonAceptar", panel).PerformClick();
 
                 Assert.Equal(MaxLonForm.Languagetxt[435], plugin.Get<Label>("CPFBLabelCloneProcess", panel).Text);
@@ -117,7 +117,7 @@ namespace MaxLonPlugin.Tests
             {
                 plugin.Get<Button>("BotonClonar").PerformClick();
                 CheckedListBox devices = plugin.Get<CheckedListBox>("CPBFCheckList", plugin.Editor<CloneDevs>());
-                Assert.Equal(new[] { "Room102", "Room103" }, devices.CheckedItems.Cast<string>());
+                Assert.Equal(new[] { "Room102", "Room103" }, devices.Items.Cast<string>());
             }
         }
 

@@ -92,6 +92,7 @@ namespace MaxLonPlugin.Tests
         public void InstallUtilInstallsIntoTheLonWorksFolderAndItsUninstallRemovesItAll()
         {
             Registry.SetValue(@"HKEY_LOCAL_MACHINE\Software\LonWorks", "LonWorks Path", lonWorks);
+            File.WriteAllText(Path.Combine(InstallFolder, "Lang.Mlan"), "");
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
             try

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -32,7 +33,12 @@ namespace MaxLonPlugin.Tests
         /// <summary>A private control or field of the form, or of another object.</summary>
         public T Get<T>(string name, object owner = null)
         {
-            owner = owner ?? Form;
+            return Field<T>(owner ?? Form, name);
+        }
+
+        /// <summary>A private control or field of an object, also before the form exists (a dialog shown at start).</summary>
+        public static T Field<T>(object owner, string name)
+        {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
@@ -57,14 +63,15 @@ namespace MaxLonPlugin.Tests
 
         /// <summary>
         /// Answers the next dialog (a message box or a sub-form shown modally) that matches, once
-        /// it is open: a timer of the UI thread keeps ticking inside the dialog's own loop.
+        /// it is open, the newest one where dialogs stand on each other: a timer of the UI thread
+        /// keeps ticking inside the dialog's own loop.
         /// </summary>
         public static void OnDialog<T>(Action<T> answer) where T : Form
         {
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += delegate
             {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && !(f is MaxLonForm));
+                T dialog = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && !(f is MaxLonForm));
                 if (dialog == null)
                     return;
                 timer.Dispose();
@@ -79,7 +86,7 @@ namespace MaxLonPlugin.Tests
             string text = null;
             OnDialog<Form>(box =>
             {
-                text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                text = Field<string>(box, "msgbox_text");
                 box.Close();
             });
             return () => text;
@@ -153,6 +160,41 @@ namespace MaxLonPlugin.Tests
         public void Dispose()
         {
             timer.Dispose();
+        }
+    }
+
+    /// <summary>An xdg-open first on PATH that records what it is asked to open.</summary>
+    internal sealed class Opener : IDisposable
+    {
+        readonly string folder = Path.Combine(Path.GetTempPath(), "opener-" + Guid.NewGuid());
+        readonly string path = Environment.GetEnvironmentVariable("PATH");
+
+        public Opener()
+        {
+            Directory.CreateDirectory(folder);
+            string script = Path.Combine(folder, "xdg-open");
+            File.WriteAllText(script, "#!/bin/sh\nprintf '%s' \"$1\" > \"" + folder + "/opened.tmp\" && mv \"" + folder + "/opened.tmp\" \"" + folder + "/opened\"\n");
+            Process.Start("chmod", "+x \"" + script + "\"").WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
+        }
+
+        /// <summary>What the opener was last asked to open (waits for it), or null.</summary>
+        public string Argument()
+        {
+            string opened = Path.Combine(folder, "opened");
+            for (int i = 0; i < 100 && !File.Exists(opened); i++)
+                System.Threading.Thread.Sleep(50);
+            if (!File.Exists(opened))
+                return null;
+            string argument = File.ReadAllText(opened);
+            File.Delete(opened);
+            return argument;
+        }
+
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable("PATH", path);
+            Directory.Delete(folder, true);
         }
     }
 }

@@ -1,11 +1,8 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using PRINOMEX.MaxLon;
 using UpdateServerStandIn;
@@ -51,9 +48,9 @@ namespace MaxLonPlugin.Tests
                     string notes = null;
                     Plugin.OnDialog<Actualizacion>(dialog =>
                     {
-                        notes = Field<Label>(dialog, "UpdateLabelNewVersionDetails").Text;
-                        Field<Button>(dialog, "bUPdateLater").PerformClick();
-                        Field<RadioButton>(dialog, choice).Checked = true;
+                        notes = Plugin.Field<Label>(dialog, "UpdateLabelNewVersionDetails").Text;
+                        Plugin.Field<Button>(dialog, "bUPdateLater").PerformClick();
+                        Plugin.Field<RadioButton>(dialog, choice).Checked = true;
                     });
                     using (Plugin plugin = new Plugin("device", "Room101"))
                     {
@@ -68,17 +65,11 @@ namespace MaxLonPlugin.Tests
         public void UpdateNowDownloadsTheInstallerHandsItToTheOpenerAndEndsThePlugin()
         {
             string installer = Path.Combine(Path.GetTempPath(), "MaxLonPlugin.msi");
-            string bin = Path.Combine(Path.GetTempPath(), "opener-" + Guid.NewGuid());
-            string opened = Path.Combine(bin, "opened");
-            string path = Environment.GetEnvironmentVariable("PATH");
-            Directory.CreateDirectory(bin);
-            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" > " + opened + "\n");
-            Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
-            Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
             File.Delete(installer);
             System.Windows.Forms.Timer stuck = new System.Windows.Forms.Timer { Interval = 10000 }; // closes a dialog left open
             try
             {
+                using (Opener opener = new Opener())
                 using (UpdateServer server = new UpdateServer(Port))
                 {
                     Func<string> message = null;
@@ -86,8 +77,8 @@ namespace MaxLonPlugin.Tests
                     {
                         stuck.Tick += delegate { dialog.Close(); };
                         stuck.Start();
-                        message = CloseMessageBox();
-                        Field<Button>(dialog, "bUPdateNow").PerformClick();
+                        message = Plugin.MessageBoxText();
+                        Plugin.Field<Button>(dialog, "bUPdateNow").PerformClick();
                     });
                     using (Plugin plugin = new Plugin("device", "Room101"))
                     {
@@ -105,17 +96,13 @@ namespace MaxLonPlugin.Tests
                             Application.Run(loop);
                         }
                         Assert.True(ended);
-                        for (int i = 0; i < 100 && !File.Exists(opened); i++)
-                            Thread.Sleep(50);
-                        Assert.Equal(installer, File.ReadAllText(opened).Trim());
+                        Assert.Equal(installer, opener.Argument());
                     }
                 }
             }
             finally
             {
                 stuck.Dispose();
-                Environment.SetEnvironmentVariable("PATH", path);
-                Directory.Delete(bin, true);
                 File.Delete(installer);
             }
         }
@@ -168,29 +155,6 @@ namespace MaxLonPlugin.Tests
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             return port;
-        }
-
-        static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
-        /// <summary>Closes the next message box (not the update dialog under it) and gives its text.</summary>
-        static Func<string> CloseMessageBox()
-        {
-            string text = null;
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
-                if (box == null)
-                    return;
-                timer.Dispose();
-                text = Field<string>(box, "msgbox_text");
-                box.Close();
-            };
-            timer.Start();
-            return () => text;
         }
 
         /// <summary>Closes an update dialog that should not open, and tells whether one did.</summary>
