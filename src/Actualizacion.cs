@@ -384,6 +384,12 @@ namespace PRINOMEX.MaxLon
         }
         void Completed(object sender, AsyncCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                MaxLonForm.VersionReviewDone = ReviewStatus.Reviewed;
+                this.Close();
+                return;
+            }
 
             DateOfNextReview = DateOfToday.AddDays(1);
             string[] parametros = { "DateOfNextReview", DateOfNextReview.ToString() };

@@ -108,6 +108,36 @@ namespace MaxLonPlugin.Tests
         }
 
         [Fact]
+        public void UpdateNowWhoseDownloadFailsOpensTheFormAndKeepsTheReviewDate()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "update-" + Guid.NewGuid());
+            Directory.CreateDirectory(Path.Combine(folder, "descargas/MaxLon"));
+            File.WriteAllText(Path.Combine(folder, "descargas/MaxLon/MaxLonPluginVersion.txt"), "1.0.40\n- Scheduler\n");
+            try
+            {
+                using (Opener opener = new Opener())
+                using (new UpdateServer(Port, folder))
+                {
+                    Plugin.OnDialog<Actualizacion>(dialog =>
+                    {
+                        Plugin.MessageBoxText();
+                        Plugin.Field<Button>(dialog, "bUPdateNow").PerformClick();
+                    });
+                    using (Plugin plugin = new Plugin("device", "Room101"))
+                    {
+                        Assert.True(plugin.Form.Visible);
+                        Assert.Equal(Past, NextReview());
+                        Assert.Null(opener.Argument());
+                    }
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
         public void VersionNotNewerOpensTheFormWithoutTheDialogAndKeepsTheReviewDate()
         {
             string folder = Path.Combine(Path.GetTempPath(), "update-" + Guid.NewGuid());
