@@ -246,9 +246,9 @@ namespace PRINOMEX.MaxLon
                                 xx = Math.Round(xx, 1);
                                 yy = parts[1];
                                 // State byte as signed. Values 0..127 are shown as they are. Above
-                                // 127 the result is 127 - yy, so a byte of 255 is shown as -128.
+                                // 127 the result is yy - 256, so a byte of 255 is shown as -1.
                                 if (yy > 127)
-                                    yy = 127 - yy;   // valor final es el seu valor decimal positiu
+                                    yy = yy - 256;   // valor final es el seu valor decimal amb signe
                                 // Output format is "level state", separated by one space.
                                 // TransformaChangeableValueFromFormatedToFloat splits on that
                                 // space.
@@ -387,10 +387,9 @@ namespace PRINOMEX.MaxLon
                                 // Bytes 2 and 3 form a big-endian 16-bit value, for example 0x11
                                 // and 0x94 give 4500.
                                 yy = Convert.ToDecimal(parts[2]) * 256 + Convert.ToDecimal(parts[3]);
-                                // Values above 32767 become 65536 - yy, so 65535 is shown as 1,
-                                // not as -1.
+                                // Values above 32767 become yy - 65536, so 65535 is shown as -1.
                                 if (yy > 32767)
-                                    yy = 65536 - yy;   // valor final es el seu valor decimal positiu
+                                    yy = yy - 65536;   // valor final es el seu valor decimal amb signe
                                 yy = Convert.ToDecimal(yy) + Convert.ToDecimal(nvt.nv_factorC);
                                 yy *= nvt.nv_factorA;
                                 // After the factor of 2 and the 10^-2 step, 4500 becomes 90.00.
@@ -524,10 +523,10 @@ namespace PRINOMEX.MaxLon
                     case "NVT_CAT_SIGNED_LONG":
                         // The top two bytes form a big-endian 16-bit value.
                         auxvalueint = parts[0] * 256 + parts[1];
-                        // Above 32767 the result is 32767 - value, so raw 65535 is shown as -32768
+                        // Above 32767 the result is value - 65536, so raw 65535 is shown as -1
                         // before scaling.
                         if (auxvalueint > 32767)
-                            auxvalueint = 32767 - auxvalueint;
+                            auxvalueint = auxvalueint - 65536;
                         auxvalueint =
                                 (
                                     (auxvalueint + Convert.ToDecimal(NVType.nv_factorC)) * Convert.ToDecimal(Math.Pow(Convert.ToDouble(10), Convert.ToDouble(NVType.nv_factorB)))
@@ -547,10 +546,10 @@ namespace PRINOMEX.MaxLon
                                 * NVType.nv_factorA;
                         return auxvalueint.ToString();
                     case "NVT_CAT_SIGNED_SHORT":
-                        // A single signed byte: above 127 the result is 127 - value, so 255
-                        // becomes -128.
+                        // A single signed byte: above 127 the result is value - 256, so 255
+                        // becomes -1.
                         if (parts[0] > 127)
-                            parts[0] = 127 - parts[0];
+                            parts[0] = parts[0] - 256;
                         auxvalueint =
                                 (
                                     ((decimal)parts[0] + Convert.ToDecimal(NVType.nv_factorC)) * Convert.ToDecimal(Math.Pow(Convert.ToDouble(10), Convert.ToDouble(NVType.nv_factorB)))
@@ -813,6 +812,8 @@ namespace PRINOMEX.MaxLon
                                     auxnvtype.nv_factorB = -2;
                                     auxnvtype.nv_factorC = 0;
                                     aux2 = TransformDecimalStringToInt(Values[2], 32767, auxnvtype);
+                                    // A negative rotation such as -50 is kept as its 16-bit value, 65486.
+                                    if (aux2 < 0) aux2 = 65536 + aux2;
                                     // Packs the function into byte 0, the level into byte 1 and
                                     // the rotation into bytes 2..3. This mirrors the forward
                                     // layout.

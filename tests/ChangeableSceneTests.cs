@@ -58,6 +58,12 @@ namespace MaxLonPlugin.Tests
                 plugin.Pick("Scene 1");
                 plugin.Get<ComboBox>("SCNCHValueSCNVal3nvType", plugin.Editor<ChangeableScene>()).SelectedItem = "SNVT_occupancy";
                 Assert.Equal("OC_UNOCCUPIED", ChangeableScene.xChangeableNvScenes[2].Value[1]);
+                // A switch value read as a signed temperature and back keeps its level and state.
+                ComboBox type1 = plugin.Get<ComboBox>("SCNCHValueSCNVal1nvType", plugin.Editor<ChangeableScene>());
+                type1.SelectedItem = "SNVT_temp_p";
+                Assert.Equal("-143,35", ChangeableScene.xChangeableNvScenes[0].Value[0]);
+                type1.SelectedItem = "SNVT_switch";
+                Assert.Equal("100,0 1", ChangeableScene.xChangeableNvScenes[0].Value[0]);
                 plugin.Pick("Scene group");
                 LcaNetworkVariables nvs = plugin.Network.FindBlock("Room101/Scene 1").NetworkVariables;
                 Assert.Equal("OC_STANDBY", ((LcaConfigProperties)nvs["nvoSCNValue3"].ConfigProperties)["UCPTsCNValue"].GetElement(2));
