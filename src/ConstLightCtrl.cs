@@ -79,12 +79,12 @@ namespace PRINOMEX.MaxLon
                 // matching property when both devices list their configuration properties in the
                 // same order. An index the template lacks throws inside the try, is reported, and
                 // the loop moves on to the next property.
-                UCPTPattern = UCPTSPattern[i];
 
                 // Each property has its own try, so one failure shows a message box and does not
                 // stop the remaining properties from being written.
                 try
                 {
+                    UCPTPattern = UCPTSPattern[i];
 
                     // Properties are matched by name, not by position. Any name not listed here
                     // falls through to the default case and is left unchanged.
@@ -644,7 +644,8 @@ namespace PRINOMEX.MaxLon
         {
             // The tooltip shows the device keyword for the current selection, not the translated
             // label.
-            toolTipLux.SetToolTip(this.CLCValuePowerUpState1, CLCValuePowerUpState1FromText());
+            if (CLCValuePowerUpState1.SelectedItem != null)
+                toolTipLux.SetToolTip(this.CLCValuePowerUpState1, CLCValuePowerUpState1FromText());
             toolTipLux.ShowAlways = true;
         }
     }
