@@ -302,7 +302,6 @@ namespace PRINOMEX.MaxLon
                         {
                             MaxLonForm.MyUCPT = (Echelon.LNS.Interop.LcaConfigProperty)MaxLonForm.MyUCPTS["UCPTfeedbackDly"];
                         }
-                        MaxLonForm.MyUCPT = (Echelon.LNS.Interop.LcaConfigProperty)MaxLonForm.MyUCPTS["UCPTfeedbackDly"];
                         this.SLAValueFeedbackDly.Value = decimal.Parse(MaxLonForm.MyUCPT.Value.ToString());
                         Ypos += 30;
                         this.SLASegFeedbackDly.Top = Ypos;
