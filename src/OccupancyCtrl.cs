@@ -635,6 +635,7 @@ namespace PRINOMEX.MaxLon
                         this.OcCTRLLabelHoldTimeSeg.Visible = true;
                         decimal aux = decimal.Parse(MaxLonForm.MyUCPT.Value.ToString());
                         if (aux < 1) aux = 1;
+                        if (aux > this.OcCTRLValueHoldTime.Maximum) aux = this.OcCTRLValueHoldTime.Maximum;
                         this.OcCTRLValueHoldTime.Value = aux;
                         break;
 
@@ -701,13 +702,13 @@ namespace PRINOMEX.MaxLon
         {
             string aux = "";
 
-            if (this.OcCTRLValuelampOnOffMode.SelectedItem.ToString() == MaxLonForm.Languagetxt[312])
+            if (Convert.ToString(this.OcCTRLValuelampOnOffMode.SelectedItem) == MaxLonForm.Languagetxt[312])
             {
                 aux = "OCL_ONOFF";
             }
             else
             {
-                if (this.OcCTRLValuelampOnOffMode.SelectedItem.ToString() == MaxLonForm.Languagetxt[313])
+                if (Convert.ToString(this.OcCTRLValuelampOnOffMode.SelectedItem) == MaxLonForm.Languagetxt[313])
                 {
                     aux = "OCL_OFFONLY";
                 }
@@ -723,13 +724,13 @@ namespace PRINOMEX.MaxLon
         {
             string aux = "";
 
-            if (this.OcCTRLValueCtrlOnOffMode.SelectedItem.ToString() == MaxLonForm.Languagetxt[312])
+            if (Convert.ToString(this.OcCTRLValueCtrlOnOffMode.SelectedItem) == MaxLonForm.Languagetxt[312])
             {
                 aux = "OCC_ONOFF";
             }
             else
             {
-                if (this.OcCTRLValueCtrlOnOffMode.SelectedItem.ToString() == MaxLonForm.Languagetxt[313])
+                if (Convert.ToString(this.OcCTRLValueCtrlOnOffMode.SelectedItem) == MaxLonForm.Languagetxt[313])
                 {
                     aux = "OCC_OFFONLY";
                 }
