@@ -286,6 +286,10 @@ namespace PRINOMEX.MaxLon
         private string OCCValueIndicatorFromText()
         {
             string strValue = "";
+            if (OCCValueIndicator.SelectedItem == null)
+            {
+                return strValue;
+            }
             if (OCCValueIndicator.SelectedItem.ToString() == MaxLonForm.Languagetxt[301])
             {
                 strValue = "TRUE";
