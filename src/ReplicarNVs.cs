@@ -439,9 +439,10 @@ namespace PRINOMEX.MaxLon
                         return;
                     }
                     if(Resultado == DialogResult.Retry){
-                        // The progress bar still advances on retry. Each retry therefore pushes
-                        // Value one step further for the same NV.
+                        // The progress bar does not advance on retry, so the same NV is counted
+                        // only once.
                         counter = counter - 1;
+                        continue;
                     }
                     if (Resultado == DialogResult.Ignore)
                     {
