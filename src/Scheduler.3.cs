@@ -281,8 +281,8 @@ namespace PRINOMEX.MaxLon
             else xSchValueDefinition[(IdScheduler * 2) + 1].state = "0";
         }
         /// <summary>
-        /// Lets digits, control keys such as backspace, and separator characters through, and drops
-        /// every other key press.
+        /// Lets digits and control keys such as backspace through, and drops every other key
+        /// press.
         /// </summary>
         private void BlockNonNumericKey(KeyPressEventArgs e)
         {
@@ -298,7 +298,7 @@ namespace PRINOMEX.MaxLon
             }
             else if (char.IsSeparator(e.KeyChar))
             {
-                e.Handled = false;
+                e.Handled = true;
                 return;
             }
             else
@@ -603,11 +603,13 @@ namespace PRINOMEX.MaxLon
                 if (Hora == 24)
                     if (Min != 0) Min = 0;
             }
-            // A typed start later than the end moves the end slider instead. SCHSetTrackIni then
-            // pulls the start to one minute before it in two-point mode.
+            // A typed start later than the end moves the end slider in single mode. In two-point
+            // mode the start is held at the end, and SCHSetTrackIni then pulls it to one minute
+            // before it.
             if (Hora * 60 + Min > TrackFin.Value)
             {
-                TrackFin.Value = (Hora * 60 + Min);
+                if (ModoSingle) TrackFin.Value = (Hora * 60 + Min);
+                TrackIni.Value = TrackFin.Value;
                 if (ModoSingle)
                 {
                     TrackIni.Value = TrackFin.Value;

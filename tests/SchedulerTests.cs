@@ -70,6 +70,19 @@ namespace MaxLonPlugin.Tests
         }
 
         [Fact]
+        public void TypedStartLaterThanTheEndStopsAMinuteBeforeIt()
+        {
+            using (Plugin plugin = new Plugin("fblock", "Room101/Scheduler 1"))
+            {
+                Scheduler editor = plugin.Editor<Scheduler>();
+                plugin.Get<TextBox>("SCHTrak1HoraIni", editor).Text = "20";
+                Assert.Equal(18 * 60 + 59, plugin.Get<TrackBar>("SCHTrackIniSched1", editor).Value);
+                Assert.Equal(19 * 60, plugin.Get<TrackBar>("SCHTrackFinSched1", editor).Value);
+                Assert.Equal("18:59", plugin.Get<TextBox>("SCHTrak1HoraIni", editor).Text + ":" + plugin.Get<TextBox>("SCHTrak1MinIni", editor).Text);
+            }
+        }
+
+        [Fact]
         public void EveryYearPeriodIsWrittenWithYearMinusOneAndShownAgain()
         {
             using (Plugin plugin = new Plugin("device", "Room101"))
