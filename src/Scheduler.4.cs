@@ -117,7 +117,7 @@ namespace PRINOMEX.MaxLon
             {
                 SCHTrak2HoraIni.Text = SCHTrak2HoraFin.Text;
                 SCHTrak2MinIni.Text = SCHTrak2MinFin.Text;
-                TrackTimeIniChanged(SCHTrackIniSched2, SCHTrackFinSched2, SCHModeSingleSched2.Checked, SCHTxtOff2TrackSched2, SCHTxtOnTrackSched2, SCHTrak2HoraFin, SCHTrak2MinFin);
+                TrackTimeIniChanged(SCHTrackIniSched2, SCHTrackFinSched2, SCHModeSingleSched2.Checked, SCHTxtOff1TrackSched2, SCHTxtOnTrackSched2, SCHTrak2HoraFin, SCHTrak2MinFin);
             }
             TrackTimeFinChanged(SCHTrackIniSched2, SCHTrackFinSched2, SCHModeSingleSched2.Checked, SCHTxtOff1TrackSched2, SCHTxtOnTrackSched2, SCHTxtOff2TrackSched2, SCHTrak2HoraFin, SCHTrak2MinFin);
         }
