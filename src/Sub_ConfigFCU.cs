@@ -527,8 +527,8 @@ namespace PRINOMEX.MaxLon
         }
 
         /// <summary>
-        /// Each level assignment fires ValueChanged, which recalculates the bounds before the next
-        /// line runs. A stored level must fit the bounds left by the earlier lines, because
+        /// The level handlers are detached and the level bounds opened while the stored levels are
+        /// loaded, so no level is limited by the designer values of its neighbours, because
         /// NumericUpDown throws ArgumentOutOfRangeException for out-of-range values.
         /// </summary>
         private void InitValues()
@@ -537,9 +537,19 @@ namespace PRINOMEX.MaxLon
             this.ValueSwitchDelay.Value = FanCoilUnit.xSwitchDelay;
             this.ValueHeat_CoolMode.Value = FanCoilUnit.xHeatCoolMode;
             this.ValueNight_mode.Value = FanCoilUnit.xNightMode;
+            this.ValueSwitchLevel1.ValueChanged -= new System.EventHandler(this.ValueSwitchLevel1_ValueChanged);
+            this.ValueSwitchLevel2.ValueChanged -= new System.EventHandler(this.ValueSwitchLevel2_ValueChanged);
+            this.ValueSwitchLevel3.ValueChanged -= new System.EventHandler(this.ValueSwitchLevel3_ValueChanged);
+            this.ValueSwitchLevel1.Maximum = this.ValueSwitchLevel3.Maximum;
+            this.ValueSwitchLevel2.Minimum = this.ValueSwitchLevel1.Minimum;
+            this.ValueSwitchLevel2.Maximum = this.ValueSwitchLevel3.Maximum;
+            this.ValueSwitchLevel3.Minimum = this.ValueSwitchLevel1.Minimum;
             this.ValueSwitchLevel1.Value = FanCoilUnit.xSwitchLevels.Lvl1;
             this.ValueSwitchLevel2.Value = FanCoilUnit.xSwitchLevels.Lvl2;
             this.ValueSwitchLevel3.Value = FanCoilUnit.xSwitchLevels.Lvl3;
+            this.ValueSwitchLevel1.ValueChanged += new System.EventHandler(this.ValueSwitchLevel1_ValueChanged);
+            this.ValueSwitchLevel2.ValueChanged += new System.EventHandler(this.ValueSwitchLevel2_ValueChanged);
+            this.ValueSwitchLevel3.ValueChanged += new System.EventHandler(this.ValueSwitchLevel3_ValueChanged);
             this.ValueTemperaturaHysteresis.Value = FanCoilUnit.xHystTemp;
             // Runs again after all the levels are loaded, so the bounds reflect the stored values
             // rather than the intermediate ones.

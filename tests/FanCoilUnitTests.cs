@@ -102,6 +102,32 @@ namespace MaxLonPlugin.Tests
         }
 
         [Fact]
+        public void FanConfigLevelsSetHighAreShownAgainWhenTheDialogReopens()
+        {
+            using (Plugin plugin = new Plugin("fblock", "Room101/Fan coil 2"))
+            {
+                Button config = plugin.Get<Button>("FCUbuttonConfig2", plugin.Editor<FanCoilUnit>());
+                Plugin.OnDialog<Sub_ConfigFCU>(dialog =>
+                {
+                    dialog.ValueSwitchLevel3.Value = 95;
+                    dialog.ValueSwitchLevel2.Value = 80;
+                    dialog.ValueSwitchLevel1.Value = 70;
+                    plugin.Get<Button>("button2", dialog).PerformClick();
+                });
+                config.PerformClick();
+                decimal[] shown = null;
+                Plugin.OnDialog<Sub_ConfigFCU>(dialog =>
+                {
+                    shown = new[] { dialog.ValueSwitchLevel1.Value, dialog.ValueSwitchLevel2.Value, dialog.ValueSwitchLevel3.Value };
+                    plugin.Get<Button>("button2", dialog).PerformClick();
+                });
+                config.PerformClick();
+
+                Assert.Equal(new[] { 70m, 80m, 95m }, shown);
+            }
+        }
+
+        [Fact]
         public void RangeAndDisplayTooltipsGoOnTheirOwnLabels()
         {
             using (Plugin plugin = new Plugin("fblock", "Room101/Fan coil 2"))
