@@ -612,7 +612,8 @@ namespace PRINOMEX.MaxLon
             "SNVT_occupancy",
             "SNVT_scene",
             "SNVT_lux",
-            "SNVT_temp_p"});
+            "SNVT_temp_p",
+            "SNVT_count"});
             this.NVTValueNvi1.Location = new System.Drawing.Point(137, 24);
             this.NVTValueNvi1.Name = "NVTValueNvi1";
             this.NVTValueNvi1.RightToLeft = System.Windows.Forms.RightToLeft.No;
