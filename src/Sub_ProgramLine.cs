@@ -599,6 +599,7 @@ namespace PRINOMEX.MaxLon {
 								// candidate.
 								j = 8;
 								i = Programmable.NumProgsFB;
+								continue;
 							}
 						}//if
 						int temppevref = -1;
@@ -628,6 +629,7 @@ namespace PRINOMEX.MaxLon {
 					Programmable.xPbProgramableBF[Programmable.IdSelectedProgLine.BF].ProgLine[Programmable.IdSelectedProgLine.Line].actEvento = "PEV_NUL";
 					Programmable.xPbProgramableBF[Programmable.IdSelectedProgLine.BF].ProgLine[Programmable.IdSelectedProgLine.Line].actBF = "0";
 					Close();
+					return 0;
 				}
 				// A free candidate found while skips remain is counted as skipped, and the search
 				// goes on from the next number.
@@ -1311,9 +1313,9 @@ namespace PRINOMEX.MaxLon {
 			LabelParam2Format.Visible = false;
 			// PFUNC_NOT uses a bit mask only when the reference is one of the byte variables, 8 or
 			// 9.
-			if (ValueFuncion.SelectedItem.ToString() == MaxLonForm.Languagetxt[181] && (int)ValorVariableRef.Value >= 8) {//PFUNC_NOT
+			if (ValueFuncion.Text == MaxLonForm.Languagetxt[181] && (int)ValorVariableRef.Value >= 8) {//PFUNC_NOT
 				CalculaTextParam1PFUNC_NOTnvByte();
-			} else if (ValueFuncion.SelectedItem.ToString() == MaxLonForm.Languagetxt[180])//PFUNC_INC_DEC_NV
+			} else if (ValueFuncion.Text == MaxLonForm.Languagetxt[180])//PFUNC_INC_DEC_NV
 			{
 				LabelParam1Format.Text = MaxLonForm.Languagetxt[122];
 				LabelParam2Format.Text = MaxLonForm.Languagetxt[123];
@@ -1430,7 +1432,7 @@ namespace PRINOMEX.MaxLon {
 			}else if (ValueEvento.SelectedItem.ToString().Contains(MaxLonForm.Languagetxt[173]))//PEV_EXPTIMER
 			{
 				Event = "PEV_EXPTIMER" + ValueEvento.SelectedItem.ToString().Substring(ValueEvento.SelectedItem.ToString().Length - 1);
-			}else if (ValueEvento.SelectedItem.ToString().Contains(MaxLonForm.Languagetxt[174]))//PEV_NVCHANGE_IN
+			}else if (ValueEvento.SelectedItem.ToString().Contains(MaxLonForm.Languagetxt[174]) || ValueEvento.SelectedItem.ToString().Contains(MaxLonForm.Languagetxt[406]))//PEV_NVCHANGE_IN
 			{
 				Event = "PEV_NVCHANGE_IN" + ValueEvento.SelectedItem.ToString().Substring(ValueEvento.SelectedItem.ToString().Length - 1);
 			}else if (ValueEvento.SelectedItem.ToString().Contains(MaxLonForm.Languagetxt[175]))//PEV_NVCHANGE_INSTATE
@@ -1625,8 +1627,8 @@ namespace PRINOMEX.MaxLon {
 			for (int i = 1; i <= 4; i++) ValueEvento.Items.Add(MaxLonForm.Languagetxt[172] + i);
 			for (int i = 1; i <= 4; i++) ValueEvento.Items.Add(MaxLonForm.Languagetxt[173] + i);
 			for (int i = 1; i <= 4; i++) {
-				// When xBFPBChangeable is true, the NV-change entries use a different text. That
-				// text is not among those EventoTextToEnum recognises.
+				// When xBFPBChangeable is true, the NV-change entries use a different text.
+				// EventoTextToEnum recognises that text as well.
 				if(Programmable.xBFPBChangeable) ValueEvento.Items.Add(MaxLonForm.Languagetxt[406] + i);
 				else ValueEvento.Items.Add(MaxLonForm.Languagetxt[174] + i);
 			}

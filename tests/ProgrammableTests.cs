@@ -83,6 +83,25 @@ namespace MaxLonPlugin.Tests
         }
 
         [Fact]
+        public void ANewComparisonTakesUserEventsThatNoLineFiresOn()
+        {
+            using (Plugin plugin = new Plugin("fblock", "Room101/Program 1"))
+            {
+                // Row 1's condition gets a then-line, fired by user event 0, and then becomes a plain line.
+                EditLine(plugin, "PBButtonAddIf", 1, d => d.ValueFuncion.SelectedItem = MaxLonForm.Languagetxt[183]);
+                EditLine(plugin, "PBButtonEditar", 1, d => d.ValueFuncion.SelectedItem = MaxLonForm.Languagetxt[183]);
+                EditLine(plugin, "PBButtonAceptar", -1, d =>
+                {
+                    d.ValueEvento.SelectedItem = MaxLonForm.Languagetxt[169] + "2";
+                    d.ValueFuncion.SelectedItem = MaxLonForm.Languagetxt[184];
+                });
+                LcaConfigProperty lines = plugin.Close().FindBlock("Room101/Program 1").ConfigProperties["UCPTprogramLine"];
+                Assert.Equal("PEV_USR1 0 PFUNC_STOP_TIMER 0 0 0 0 0 0", lines.GetElement(2));
+                Assert.Equal("PEV_ACT_IN2 0 PFUNC_IF_NVEQ_TOVAL 0 0 0 0 1 2", lines.GetElement(3));
+            }
+        }
+
+        [Fact]
         public void AChangedNVTypeIsWrittenAndReadBack()
         {
             using (Plugin plugin = new Plugin("device", "Room101"))
