@@ -570,9 +570,9 @@ namespace PRINOMEX.MaxLon
             }
 
             // The row appears only while the hold row is visible and at least one of the short,
-            // hold or after-hold selections differs from entry 160. All three combo boxes are read
-            // here, so each must have a selected item.
-            if (SWTValueHoldEvent.Visible && ((SWTValueShortEvent.SelectedItem.ToString() != MaxLonForm.Languagetxt[160]) || (SWTValueHoldEvent.SelectedItem.ToString() != MaxLonForm.Languagetxt[160]) || (SWTValueAfterHoldEvent.SelectedItem.ToString() != MaxLonForm.Languagetxt[160])))
+            // hold or after-hold selections differs from entry 160. A hidden short or after-hold
+            // list is skipped, so only visible combo boxes need a selected item.
+            if (SWTValueHoldEvent.Visible && ((SWTValueShortEvent.Visible && SWTValueShortEvent.SelectedItem.ToString() != MaxLonForm.Languagetxt[160]) || (SWTValueHoldEvent.SelectedItem.ToString() != MaxLonForm.Languagetxt[160]) || (SWTValueAfterHoldEvent.Visible && SWTValueAfterHoldEvent.SelectedItem.ToString() != MaxLonForm.Languagetxt[160])))
             {
                 PosY += 30;
                 SWTLabelShortHoldTime.Top = PosY;
@@ -643,7 +643,7 @@ namespace PRINOMEX.MaxLon
             }
             // The delay row depends only on the press action. It appears when the press row is
             // visible and its selection is not entry 160.
-            if (SWTValueOnEvent.Visible && SWTValueOnEvent.SelectedItem.ToString() != MaxLonForm.Languagetxt[160])
+            if (SWTValueOnEvent.Visible && SWTValueOnEvent.SelectedItem != null && SWTValueOnEvent.SelectedItem.ToString() != MaxLonForm.Languagetxt[160])
             {
                 PosY += 30;
                 SWTLabelOnDelay.Top = PosY;
