@@ -30,13 +30,13 @@ namespace PRINOMEX.MaxLon
             }
 
             // elements of list
-            if (SWTValueOffEvent.Visible && SWTValueOffEvent.SelectedItem.ToString() != MaxLonForm.Languagetxt[160])
+            if (SWTValueOffEvent.Visible && SWTValueOffEvent.SelectedItem != null && SWTValueOffEvent.SelectedItem.ToString() != MaxLonForm.Languagetxt[160])
             {
                 // Each visible row moves the layout down by 30 pixels, and hidden rows take no
                 // space. For example, starting at PosY 100 with this row and the next one shown,
                 // they land at 130 and 160. So the order of these calls sets the order of the
-                // rows. Unlike the other methods, this check has no try, so an exception here
-                // reaches the caller.
+                // rows. Unlike the other methods, this check has no try, so a combo with no
+                // selection hides the row instead.
                 PosY = PosY + 30;
                 SWTLabelOffDelay.Top = PosY;
                 SWTValueOffDelay.Top = PosY;
