@@ -132,10 +132,10 @@ namespace PRINOMEX.MaxLon
                             switch (MaxLonForm.MyUCPT.Name)
                             {
                                 case "SCPTminDeltaTemp":
-                                    // The control's text is written with a comma separator, so 2.5
-                                    // is sent as "2,5".
+                                    // The control's value is written as text in the current
+                                    // culture, like the other fields.
                                     if (ValuesFromPattern == false)
-                                        MaxLonForm.MyUCPT.Value = HVACMinDeltaTemp.Value.ToString().Replace(".",",");
+                                        MaxLonForm.MyUCPT.Value = HVACMinDeltaTemp.Value.ToString();
                                     else
                                         MaxLonForm.MyUCPT.Value = MyUCPTPatternSBUM.Value;
                                     break;
