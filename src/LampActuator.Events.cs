@@ -386,10 +386,9 @@ namespace PRINOMEX.MaxLon
 
                 // Both range texts are turned into plain numbers while xLaNVTypes[0] still holds
                 // the old type. Converting after TraduceNVType would read the text with the new
-                // type's format. The local names are swapped against their content: NVMAXREnabled
-                // holds the min-range text and is written back to the min box.
-                string NVMAXREnabled = MyCommonFunction.TransformaChangeableValueFromFormatedToFloat(SLAValueNvMinRnge.Text, xLaNVTypes[0]);
-                string NVMINREnabled = MyCommonFunction.TransformaChangeableValueFromFormatedToFloat(SLAValueNvMaxRnge.Text, xLaNVTypes[0]);
+                // type's format.
+                string txtMinRnge = MyCommonFunction.TransformaChangeableValueFromFormatedToFloat(SLAValueNvMinRnge.Text, xLaNVTypes[0]);
+                string txtMaxRnge = MyCommonFunction.TransformaChangeableValueFromFormatedToFloat(SLAValueNvMaxRnge.Text, xLaNVTypes[0]);
                                  
                 // This updates xLaNVTypes[0] in place through ref. It must sit between the two
                 // conversion steps, so the same numeric value is shown again in the new type's
@@ -398,9 +397,9 @@ namespace PRINOMEX.MaxLon
 
                 // Each value returns to the box it came from, so the min and max boxes keep their
                 // meaning across the type change.
-                SLAValueNvMinRnge.Text = MyCommonFunction.TransformaChangeableValueFromFloatToFormated(NVMAXREnabled, xLaNVTypes[0]);
+                SLAValueNvMinRnge.Text = MyCommonFunction.TransformaChangeableValueFromFloatToFormated(txtMinRnge, xLaNVTypes[0]);
                 
-                SLAValueNvMaxRnge.Text = MyCommonFunction.TransformaChangeableValueFromFloatToFormated(NVMINREnabled, xLaNVTypes[0]);
+                SLAValueNvMaxRnge.Text = MyCommonFunction.TransformaChangeableValueFromFloatToFormated(txtMaxRnge, xLaNVTypes[0]);
 
 
                 // The full redraw runs only after initialisation. While the panel is still being
