@@ -566,18 +566,18 @@ namespace PRINOMEX.MaxLon
         /// </summary>
         public void ApliLanguage()
         {
-            this.GroupFanLevelTime.Text = MaxLonForm.Languagetxt[0xdb];
+            this.GroupFanLevelTime.Text = MaxLonForm.Languagetxt[219];
             this.LabelFanLevelTime.Text = MaxLonForm.Languagetxt[220];
-            this.GroupSwitchLevel.Text = MaxLonForm.Languagetxt[0xdd];
-            this.LabelSwitchLevel1.Text = MaxLonForm.Languagetxt[0xde] + " 1";
-            this.LabelSwitchLevel2.Text = MaxLonForm.Languagetxt[0xde] + " 2";
-            this.LabelSwitchLevel3.Text = MaxLonForm.Languagetxt[0xde] + " 3";
-            this.GroupHysteresis.Text = MaxLonForm.Languagetxt[0xdf];
+            this.GroupSwitchLevel.Text = MaxLonForm.Languagetxt[221];
+            this.LabelSwitchLevel1.Text = MaxLonForm.Languagetxt[222] + " 1";
+            this.LabelSwitchLevel2.Text = MaxLonForm.Languagetxt[222] + " 2";
+            this.LabelSwitchLevel3.Text = MaxLonForm.Languagetxt[222] + " 3";
+            this.GroupHysteresis.Text = MaxLonForm.Languagetxt[223];
             this.LabelPCENTHysteresis.Text = MaxLonForm.Languagetxt[120];
-            this.GroupConfigModes.Text = MaxLonForm.Languagetxt[0xe1];
-            this.LabelHeat_CoolMode.Text = MaxLonForm.Languagetxt[0xe2];
-            this.LabelNight_mode.Text = MaxLonForm.Languagetxt[0xe3];
-            this.labelSwitchDelay.Text = MaxLonForm.Languagetxt[0xeb];
+            this.GroupConfigModes.Text = MaxLonForm.Languagetxt[225];
+            this.LabelHeat_CoolMode.Text = MaxLonForm.Languagetxt[226];
+            this.LabelNight_mode.Text = MaxLonForm.Languagetxt[227];
+            this.labelSwitchDelay.Text = MaxLonForm.Languagetxt[235];
         }
 
         /// <summary>
@@ -613,15 +613,15 @@ namespace PRINOMEX.MaxLon
         {
             if (this.ValueNight_mode.Value == 0M)
             {
-                this.LabelNight_modeFormat.Text = MaxLonForm.Languagetxt[0xe8];
+                this.LabelNight_modeFormat.Text = MaxLonForm.Languagetxt[232];
             }
             if (this.ValueNight_mode.Value == 1M)
             {
-                this.LabelNight_modeFormat.Text = MaxLonForm.Languagetxt[0xe9];
+                this.LabelNight_modeFormat.Text = MaxLonForm.Languagetxt[233];
             }
             if (this.ValueNight_mode.Value == 2M)
             {
-                this.LabelNight_modeFormat.Text = MaxLonForm.Languagetxt[0xea];
+                this.LabelNight_modeFormat.Text = MaxLonForm.Languagetxt[234];
             }
         }
 
@@ -632,11 +632,11 @@ namespace PRINOMEX.MaxLon
         {
             if (this.ValueHeat_CoolMode.Value == 0M)
             {
-                this.LabelHeat_CoolModeFormat.Text = MaxLonForm.Languagetxt[0xe4];
+                this.LabelHeat_CoolModeFormat.Text = MaxLonForm.Languagetxt[228];
             }
             if (this.ValueHeat_CoolMode.Value == 1M)
             {
-                this.LabelHeat_CoolModeFormat.Text = MaxLonForm.Languagetxt[0xe5];
+                this.LabelHeat_CoolModeFormat.Text = MaxLonForm.Languagetxt[229];
             }
             if (this.ValueHeat_CoolMode.Value == 2M)
             {
@@ -644,7 +644,7 @@ namespace PRINOMEX.MaxLon
             }
             if (this.ValueHeat_CoolMode.Value == 3M)
             {
-                this.LabelHeat_CoolModeFormat.Text = MaxLonForm.Languagetxt[0xe7];
+                this.LabelHeat_CoolModeFormat.Text = MaxLonForm.Languagetxt[231];
             }
         }
 
