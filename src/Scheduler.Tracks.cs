@@ -610,10 +610,6 @@ namespace PRINOMEX.MaxLon
             {
                 if (ModoSingle) TrackFin.Value = (Hora * 60 + Min);
                 TrackIni.Value = TrackFin.Value;
-                if (ModoSingle)
-                {
-                    TrackIni.Value = TrackFin.Value;
-                }
             }
             else
             {
