@@ -296,11 +296,6 @@ namespace PRINOMEX.MaxLon
                 e.Handled = false;
                 return;
             }
-            else if (char.IsSeparator(e.KeyChar))
-            {
-                e.Handled = true;
-                return;
-            }
             else
                 e.Handled = true;
         }
