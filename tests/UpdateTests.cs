@@ -110,9 +110,7 @@ namespace MaxLonPlugin.Tests
         [Fact]
         public void UpdateNowWhoseDownloadFailsOpensTheFormAndKeepsTheReviewDate()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "update-" + Guid.NewGuid());
-            Directory.CreateDirectory(Path.Combine(folder, "descargas/MaxLon"));
-            File.WriteAllText(Path.Combine(folder, "descargas/MaxLon/MaxLonPluginVersion.txt"), "1.0.40\n- Scheduler\n");
+            string folder = FolderServing("1.0.40\n- Scheduler\n");
             try
             {
                 using (Opener opener = new Opener())
@@ -140,9 +138,7 @@ namespace MaxLonPlugin.Tests
         [Fact]
         public void VersionNotNewerOpensTheFormWithoutTheDialogAndKeepsTheReviewDate()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "update-" + Guid.NewGuid());
-            Directory.CreateDirectory(Path.Combine(folder, "descargas/MaxLon"));
-            File.WriteAllText(Path.Combine(folder, "descargas/MaxLon/MaxLonPluginVersion.txt"), "1.0.38\n- First version\n");
+            string folder = FolderServing("1.0.38\n- First version\n");
             try
             {
                 using (new UpdateServer(Port, folder))
@@ -170,6 +166,15 @@ namespace MaxLonPlugin.Tests
                 Assert.True(plugin.Form.Visible);
                 Assert.StartsWith(DateTime.Today.AddDays(1).ToString("dd/MM/yyyy"), NextReview());
             }
+        }
+
+        /// <summary>A folder for the update stand-in that holds this version file and no installer.</summary>
+        static string FolderServing(string versionFile)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "update-" + Guid.NewGuid());
+            Directory.CreateDirectory(Path.Combine(folder, "descargas/MaxLon"));
+            File.WriteAllText(Path.Combine(folder, "descargas/MaxLon/MaxLonPluginVersion.txt"), versionFile);
+            return folder;
         }
 
         string NextReview()
