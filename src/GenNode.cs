@@ -294,6 +294,9 @@ namespace PRINOMEX.MaxLon
                         {
                             GNValueBOTAlarmConfigBlinkEnabled.Checked = false;
                         }
+                        // The box starts ticked, so a ticked value raises no change event: the
+                        // handler that shows or hides the blink time is run here.
+                        GNValueBOTAlarmConfigBlinkEnabled_CheckedChanged(GNValueBOTAlarmConfigBlinkEnabled, EventArgs.Empty);
                         // The blink time box has a Minimum of 1 and a Maximum of 25.5. A stored
                         // value outside that range throws here.
                         GNValueBOTAlarmConfigBlinkTime.Value = Convert.ToDecimal(LSconfig[1]);

@@ -111,11 +111,13 @@ namespace MaxLonPlugin.Tests
         }
 
         [Fact]
-        public void GeneralNodeWritesAnUntickedAlarmBlinkAsDisabled()
+        public void GeneralNodeShowsTheBlinkTimeOfATickedAlarmBlinkAndWritesAnUntickedOneAsDisabled()
         {
             using (Plugin plugin = new Plugin("fblock", "Room101/General node"))
             {
-                plugin.Get<CheckBox>("GNValueBOTAlarmConfigBlinkEnabled", plugin.Editor<GenNode>()).Checked = false;
+                GenNode editor = plugin.Editor<GenNode>();
+                Assert.True(plugin.Get<NumericUpDown>("GNValueBOTAlarmConfigBlinkTime", editor).Visible);
+                plugin.Get<CheckBox>("GNValueBOTAlarmConfigBlinkEnabled", editor).Checked = false;
                 Assert.Equal("BC_DISABLEBLINK 2,5 255 0 0", plugin.Close().FindBlock("Room101/General node").ConfigProperties["UCPTalarmConfig"].Value);
             }
         }
