@@ -228,11 +228,11 @@ namespace MaxLonPlugin
 
             // Tries the 64-bit registry view first, then the Wow6432Node view, with "c:\\Lonworks"
             // as the default. A value that is present but points to a missing folder falls through
-            // to the next check.
-            MyLonKey = Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\Software\LonWorks", "LonWorks Path", "c:\\Lonworks").ToString();
+            // to the next check. A missing key gives null, which also falls back to the default.
+            MyLonKey = (Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\Software\LonWorks", "LonWorks Path", "c:\\Lonworks") ?? "c:\\Lonworks").ToString();
             if (!Directory.Exists(MyLonKey))
             {
-                MyLonKey = Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\Software\Wow6432Node\LonWorks", "LonWorks Path", "c:\\Lonworks").ToString();
+                MyLonKey = (Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\Software\Wow6432Node\LonWorks", "LonWorks Path", "c:\\Lonworks") ?? "c:\\Lonworks").ToString();
                 if (!Directory.Exists(MyLonKey))
                 {
 
