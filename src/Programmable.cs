@@ -402,8 +402,9 @@ namespace PRINOMEX.MaxLon
             text1 = insertVar + " " + Comp + " <" + MaxLonForm.Languagetxt[361 + Convert.ToInt16(xPbProgramableBF[IDLine.BF].ProgLine[IDLine.Line].op2)] + " " + xPbProgramableBF[IDLine.BF].ProgLine[IDLine.Line].op1 + ">) " + MaxLonForm.Languagetxt[45];
             break;
           case 117:
-            // Here op1 is halved and a literal "0" is appended to the text, so op1 5 shows "2.50".
-            text1 = insertVar + " " + Comp + " <" + MaxLonForm.Languagetxt[324 + Convert.ToInt16(xPbProgramableBF[IDLine.BF].ProgLine[IDLine.Line].op2)] + " " + Convert.ToString(Convert.ToDouble(xPbProgramableBF[IDLine.BF].ProgLine[IDLine.Line].op1) / 2.0) + "0>) " + MaxLonForm.Languagetxt[45];
+            // Here op1 is halved and followed by a rotation of 0, as the set case shows it, so op1
+            // 5 shows "2,5 0".
+            text1 = insertVar + " " + Comp + " <" + MaxLonForm.Languagetxt[324 + Convert.ToInt16(xPbProgramableBF[IDLine.BF].ProgLine[IDLine.Line].op2)] + " " + Convert.ToString(Convert.ToDouble(xPbProgramableBF[IDLine.BF].ProgLine[IDLine.Line].op1) / 2.0) + " 0>) " + MaxLonForm.Languagetxt[45];
             break;
           case 95:
             text1 = insertVar + " " + Comp + " <" + Convert.ToString(Convert.ToDouble(xPbProgramableBF[IDLine.BF].ProgLine[IDLine.Line].op1) / 2.0) + " " + xPbProgramableBF[IDLine.BF].ProgLine[IDLine.Line].op2 + ">) " + MaxLonForm.Languagetxt[45];
@@ -638,15 +639,6 @@ namespace PRINOMEX.MaxLon
       // stale links would let a row point at the wrong line.
       for (int index = 0; index < 64; ++index)
         Programmable.PrintedLines[index] = false;
-      for (int index = 0; index < 128; ++index)
-      {
-        // 255 (byte.MaxValue) marks a row with no program line behind it.
-        // PBListProgramableLine_SelectedIndexChanged tests for this value. LinkListedLines has 128
-        // rows, twice the 64 possible lines, to leave room for the closing rows.
-        Programmable.LinkListedLines[index].BF = (int) byte.MaxValue;
-        Programmable.LinkListedLines[index].Line = (int) byte.MaxValue;
-      }
-      this.PBListProgramableLine.Items.Clear();
       int num1;
       int num2;
       if (this.PBCheckView.Checked)
@@ -665,6 +657,27 @@ namespace PRINOMEX.MaxLon
       Programmable.IndiceListedLines = 0;
 
       Programmable.IndLine IDLine = new Programmable.IndLine();
+      // The lines that the listed conditions fire are marked first, so that one in an earlier
+      // slot than its condition is listed once, under it, and not also at the top level. Each
+      // condition's rows count from the first link; the rows and links are cleared below.
+      for (IDLine.BF = num2; IDLine.BF < num1; ++IDLine.BF)
+        for (IDLine.Line = 0; IDLine.Line < 8; ++IDLine.Line)
+        {
+          Programmable.IndiceListedLines = 0;
+          if (this.ProgLineWithData(IDLine))
+            this.CheckAndPrintBodyIf(IDLine, 1);
+        }
+      for (int index = 0; index < 128; ++index)
+      {
+        // 255 (byte.MaxValue) marks a row with no program line behind it.
+        // PBListProgramableLine_SelectedIndexChanged tests for this value. LinkListedLines has 128
+        // rows, twice the 64 possible lines, to leave room for the closing rows.
+        Programmable.LinkListedLines[index].BF = (int) byte.MaxValue;
+        Programmable.LinkListedLines[index].Line = (int) byte.MaxValue;
+      }
+      this.PBListProgramableLine.Items.Clear();
+      Programmable.IndiceListedLines = 0;
+
       IDLine.BF = num2;
       while (IDLine.BF < num1)
       {

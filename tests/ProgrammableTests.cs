@@ -102,6 +102,37 @@ namespace MaxLonPlugin.Tests
         }
 
         [Fact]
+        public void ABranchAddedToASlotBeforeItsConditionIsListedOnceUnderIt()
+        {
+            using (Plugin plugin = new Plugin("fblock", "Room101/Program 1"))
+            {
+                ListBox list = plugin.Get<ListBox>("PBListProgramableLine", plugin.Editor<Programmable>());
+                // Deleting line 0 frees the slot before the condition, which the new then-line takes.
+                list.SelectedIndex = 0;
+                plugin.Get<Button>("PBButtonEliminar", plugin.Editor<Programmable>()).PerformClick();
+                EditLine(plugin, "PBButtonAddIf", 0, d => d.ValueFuncion.SelectedItem = MaxLonForm.Languagetxt[183]);
+                string[] rows = list.Items.Cast<string>().ToArray();
+                Assert.Equal(3, rows.Length);
+                Assert.StartsWith("If", rows[1].Trim());
+                Assert.Equal("PEV_USR1 0 PFUNC_STOP_TIMER 0 0 0 0 0 0", plugin.Close().FindBlock("Room101/Program 1").ConfigProperties["UCPTprogramLine"].GetElement(0));
+            }
+        }
+
+        [Fact]
+        public void AComparisonWithASettingShowsItsLevelAndRotation()
+        {
+            using (Plugin plugin = new Plugin("device", "Room101"))
+            {
+                LcaLonMarkObject block = plugin.Network.FindBlock("Room101/Program 2");
+                block.NetworkVariables["nvoCHValueC"].ConfigProperties["SCPTnvType"].Value = "PID 0:0:0:0:0:0:0:0, Scope 0, Index 117, NVT_CAT_STRUCT, 4 bytes, A=5, B=-1, C=0";
+                block.ConfigProperties["UCPTprogramLine"].SetElement(1, "PEV_ALWAYS 0 PFUNC_IF_NVEQ_TOVAL 2 1 4 1 0 0");
+                plugin.Pick("Program 2");
+                string row = plugin.Get<ListBox>("PBListProgramableLine", plugin.Editor<Programmable>()).Items.Cast<string>().ElementAt(1);
+                Assert.Contains("<" + MaxLonForm.Languagetxt[325] + " 2 0>)", row);
+            }
+        }
+
+        [Fact]
         public void AChangedNVTypeIsWrittenAndReadBack()
         {
             using (Plugin plugin = new Plugin("device", "Room101"))
