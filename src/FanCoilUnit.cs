@@ -433,10 +433,9 @@ namespace PRINOMEX.MaxLon
 
 									if (FCUListConfig.GetItemCheckState(5) == CheckState.Checked) { stringaux1 += "1 "; }
 									else { stringaux1 += "0 "; }
-									// Starts at six, the item count, even though ten fields are
-									// already written here. The result is therefore longer than
-									// the water-NV form.
-									j = FCUListConfig.Items.Count;
+									// Fields 0-10 are written here, so the zeros start at eleven
+									// and the final "0" makes sixteen, as in the water-NV form.
+									j = 11;
 									while (j < 15)
 									{
 										stringaux1 += "0 ";

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Echelon.LNS.Interop;
 using PRINOMEX.MaxLon;
 using Xunit;
@@ -36,6 +37,24 @@ namespace MaxLonPlugin.Tests
                 Assert.Equal("-1,5", block.ConfigProperties["SCPToffsetTemp"].Value);
                 Assert.Equal("0 1 1 1 0 1 0 0 1 0 0 0 0 0 0 0", block.ConfigProperties["UCPTfanCoilConfig"].Value);
                 Assert.Equal("50,0 0", block.ConfigProperties["UCPTdefValue"].Value);
+            }
+        }
+
+        [Fact]
+        public void WithoutTheWaterNVTheSixConfigurationRowsAreWrittenInSixteenFields()
+        {
+            using (Plugin plugin = new Plugin("device", "Room101"))
+            {
+                plugin.Network.Document.Root.Descendants("Device").Single(d => (string)d.Attribute("Name") == "Room101")
+                    .Descendants("NV").Single(nv => (string)nv.Attribute("ProgrammaticName") == "nviWaterTemp").Remove();
+                plugin.Pick("Fan coil 1");
+                CheckedListBox config = plugin.Get<CheckedListBox>("FCUListConfig", plugin.Editor<FanCoilUnit>());
+                // Items 0-5 are fields 1, 2, 5, 6, 9 and 10; item 3 (field 6) is ticked.
+                Assert.Equal(6, config.Items.Count);
+                config.SelectedIndex = 3;
+                config.SetItemChecked(3, true);
+                plugin.Pick("Node Object");
+                Assert.Equal("0 1 1 0 0 1 1 0 0 0 0 0 0 0 0 0", plugin.Value("Room101/Fan coil 1", "UCPTfanCoilConfig"));
             }
         }
 
