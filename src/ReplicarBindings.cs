@@ -505,6 +505,10 @@ namespace PRINOMEX.MaxLon
                 return;
             }
 
+            // Each device's IDs are put into the bindings as they were read, which may already
+            // hold a device's ID.
+            string BindingsOrigen = BindingsACopiar;
+
             panelReplicarBindingsPorcentaje.Visible = true;
             panelReplicarBindingsprogressBar.Visible = true;
             panelReplicarBindingsprogressBar.Value = 0;
@@ -559,6 +563,14 @@ namespace PRINOMEX.MaxLon
                         }
                     }
 
+                    // The common part lies beyond the offsets the origin name allows, so no ID
+                    // was found: as for IDs that do not match, nothing more is replicated.
+                    if (NomArea == "")
+                    {
+                        System.Windows.Forms.MessageBox.Show(MaxLonForm.Languagetxt[538]); //¡¡¡ No coinciden los IDs !!!
+                        return;
+                    }
+
                     //Sustituye el IDs por el del Device que se va a modificar
                     BindingsACopiar = BindingsACopiar.Replace(NomArea, NomHum);
 
@@ -568,8 +580,8 @@ namespace PRINOMEX.MaxLon
 
                     PasteBindings(MaxLonForm.MyFunBlocks, BindingsACopiar, FormatoBindingsACopiar, MyDevice.Name);
 
-                    //Restaura el IDs por el del Device que se han modificado los Bindigns con el nombre de los device antes de modificar
-                    BindingsACopiar = BindingsACopiar.Replace(NomHum, NomArea);
+                    //Restaura los Bindings con el nombre de los device antes de modificar
+                    BindingsACopiar = BindingsOrigen;
 
                 }
                 // Always put back, because GetNV inside PasteBindings rebinds MyDevice to

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Echelon.LNS.Interop;
 using PRINOMEX.MaxLon;
 using Xunit;
@@ -27,6 +28,39 @@ namespace MaxLonPlugin.Tests
                 Assert.Equal(new[] { "Room103/nviLaInput[0]" }, Targets(file, "Room103", "nvoSwCHOutput[0]"));
                 Assert.Equal("Acknowledged", file.FindDevice("Room103").Interface.NetworkVariables["nvoSwCHOutput[0]"].ConnectDescTemplate.Name);
                 Assert.Equal(new[] { "Room102/nviLaInput[0]" }, Targets(file, "Room102", "nvoSwCHOutput[0]"));
+            }
+        }
+
+        [Fact]
+        public void AReplicatedBindingToADeviceThatIsReplicatedToKeepsThatDeviceForTheNextOnes()
+        {
+            using (Plugin plugin = new Plugin("subsystem", "Floor1"))
+            using (Answers boxes = new Answers(text => false))
+            {
+                ReplicarBindings panel = OpenBindings(plugin, "Room101");
+                Tick(plugin, panel, "Room101.nvoSblndSetting[0]/Room102.nviSblndCmd[0]");
+                plugin.Get<TextBox>("TpanelReplicarBindingsHabCode", panel).Text = "Room";
+                plugin.Get<Button>("BpanelReplicarBindingsReplicarTodos", panel).PerformClick();
+
+                Assert.Equal(new[] { MaxLonForm.Languagetxt[435] }, boxes.Texts);
+                Assert.Equal(new[] { "Room102/nviSblndCmd[0]" }, Targets(plugin.Close(), "Room103", "nvoSblndSetting[0]"));
+            }
+        }
+
+        [Fact]
+        public void ADeviceWhoseNameHoldsTheCommonPartFurtherOnStopsTheReplicationAsUnmatchedIDs()
+        {
+            using (Plugin plugin = new Plugin("subsystem", "Floor1"))
+            using (Answers boxes = new Answers(text => false))
+            {
+                plugin.Network.Document.Root.Descendants("Device").Single(d => (string)d.Attribute("Name") == "Room103").SetAttributeValue("Name", "Big Room103");
+                ReplicarBindings panel = OpenBindings(plugin, "Room101");
+                Tick(plugin, panel, "Room101.nvoSwCHOutput[0]/Room101.nviLaInput[0]");
+                plugin.Get<TextBox>("TpanelReplicarBindingsHabCode", panel).Text = "Room";
+                plugin.Get<Button>("BpanelReplicarBindingsReplicarTodos", panel).PerformClick();
+
+                Assert.Equal(new[] { MaxLonForm.Languagetxt[538] }, boxes.Texts);
+                Assert.Equal(new[] { "Room102/nviLaInput[0]" }, Targets(plugin.Close(), "Room102", "nvoSwCHOutput[0]"));
             }
         }
 
