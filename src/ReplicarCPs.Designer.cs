@@ -613,6 +613,12 @@ namespace PRINOMEX.MaxLon
                     // Logic, objects and configuration properties for each device in given interface.
                     for (int k = 1; k <= MaxLonForm.MyNVUCPTS.Count; k++)
                     {
+                        // The version properties were not listed, so they take no entry; a property
+                        // that fails still uses up its entries, so that the next ones stay in line.
+                        LcaConfigProperty Listed = (LcaConfigProperty)MaxLonForm.MyNVUCPTS[k];
+                        if ((Listed.Name == "SCPTdevMinVer") || (Listed.Name == "SCPTdevMajVer"))
+                            continue;
+                        int FirstCp = CpCounter;
                         try
                         {
                             Cp = CPsNames[CpCounter].Split('[');
@@ -670,6 +676,7 @@ namespace PRINOMEX.MaxLon
                         {
                             MessageBox.Show("CP Values could not be repplied on " + MaxLonForm.MyNV.Name);
                             MessageBox.Show(ex.ToString());
+                            CpCounter = FirstCp + Listed.Dimension;
                         }
                     }
                 }
@@ -677,6 +684,10 @@ namespace PRINOMEX.MaxLon
                 // Logic, objects and configuration properties for each device in given interface.
                 for (int k = 1; k <= MaxLonForm.MyUCPTS.Count; k++)
                 {
+                    LcaConfigProperty Listed = (LcaConfigProperty)MaxLonForm.MyUCPTS[k];
+                    if ((Listed.Name == "SCPTdevMinVer") || (Listed.Name == "SCPTdevMajVer"))
+                        continue;
+                    int FirstCp = CpCounter;
                     try
                     {
                         Cp = CPsNames[CpCounter].Split('[');
@@ -733,6 +744,7 @@ namespace PRINOMEX.MaxLon
                     {
                         MessageBox.Show("CP Values could not be repplied on " + MaxLonForm.MyUCPT.Name);
                         MessageBox.Show(ex.ToString());
+                        CpCounter = FirstCp + Listed.Dimension;
                     }
                 }
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Echelon.LNS.Interop;
 using PRINOMEX.MaxLon;
 using Xunit;
@@ -64,6 +65,22 @@ namespace MaxLonPlugin.Tests
                 Assert.Equal("APP_OFICINA_2T_I", plugin.Value("Room103/Node Object", "UCPTroomApp"));
                 Assert.Equal("1,0", plugin.Value("Room103/Lamp 1", "UCPToffDelay"));
                 Assert.Equal("APP_OFICINA_2T_I", plugin.Value("Room101/Node Object", "UCPTroomApp"));
+            }
+        }
+
+        [Fact]
+        public void AVersionPropertyWhichIsNotListedTakesNoValueFromTheNextBlock()
+        {
+            using (Plugin plugin = new Plugin("subsystem", "Floor1"))
+            using (Answers boxes = new Answers(text => false))
+            {
+                foreach (XElement node in plugin.Network.Document.Root.Descendants("Block").Where(b => (string)b.Attribute("Name") == "Node Object"))
+                    node.Add(new XElement("CP", new XAttribute("Name", "SCPTdevMajVer"), new XAttribute("Value", "1")));
+                ReplicarCPs panel = OpenCPs(plugin, 1);
+                Box(plugin.Get<GroupBox>("PanelReplicarCPs_ListadoCPs", panel), "UCPTinputConnection").Text = "CON_NOPEN";
+                plugin.Get<Button>("BPanelReplicarCPsREPLI_TODO", panel).PerformClick();
+                Assert.Equal(new[] { MaxLonForm.Languagetxt[520] }, boxes.Texts);
+                Assert.Equal("CON_NOPEN", plugin.Value("Room103/Switch 1", "UCPTinputConnection"));
             }
         }
 
