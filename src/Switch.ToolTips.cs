@@ -483,8 +483,11 @@ namespace PRINOMEX.MaxLon
       // before a use choice makes them visible.
       SWTValueEasyConfigScene1.Value = SWTValueScenePrimary.Value;
       SWTValueEasyConfigScene2.Value = SWTValueSceneSecondary.Value;
-      // The connection is read before a use choice resets it to "Normally open" (text 162).
+      // The connection is read before a use choice resets it to "Normally open" (text 162), and
+      // the slat events before it resets them to "No event" (text 160).
       object connection = SWTValueInputConnection.SelectedItem;
+      string holdEvent = SwitchValueFromText(SWTValueHoldEvent.Text);
+      string afterHoldEvent = SwitchValueFromText(SWTValueAfterHoldEvent.Text);
 
       // The checks run in order and the first match wins. An input whose On event is a toggle
       // counts as a plain toggle light even if its short or hold events are set too.
@@ -540,9 +543,9 @@ namespace PRINOMEX.MaxLon
       {
         //Sunblind
         SWTVaueInputUse.SelectedItem = MaxLonForm.Languagetxt[493];
-        // The slat box is checked only for a matching hold event. Checking it runs the slat
-        // handler, which sets the after-hold event.
-        if (SwitchValueFromText(SWTValueHoldEvent.Text) == "EV_SLAT" || SwitchValueFromText(SWTValueHoldEvent.Text) == "EV_SLATDOWN")
+        // The slat box is checked for a slat hold event, or the slat after-hold event that it
+        // writes itself. Checking it runs the slat handler, which sets the after-hold event.
+        if (holdEvent == "EV_SLATUP" || holdEvent == "EV_SLATDOWN" || afterHoldEvent == "EV_SLATUP" || afterHoldEvent == "EV_SLATDOWN")
         {
           SWTValueEasyConfigSlats.Checked = true;
         }

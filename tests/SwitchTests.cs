@@ -96,6 +96,30 @@ namespace MaxLonPlugin.Tests
         }
 
         [Fact]
+        public void EasyModeReopensASunblindInputWithItsSlatsAndKeepsThem()
+        {
+            KeepingOptions(() =>
+            {
+                using (Plugin plugin = new Plugin("device", "Room101"))
+                {
+                    plugin.Pick("Switch 1");
+                    Switch sw = plugin.Editor<Switch>();
+                    plugin.Get<ComboBox>("cUseSimpleConfig", sw).SelectedItem = L[489];
+                    plugin.Get<ComboBox>("SWTVaueInputUse", sw).SelectedItem = L[493];
+                    plugin.Get<CheckBox>("SWTValueEasyConfigSlats", sw).Checked = true;
+                    plugin.Pick("Node Object");
+                    // Input 0 is even: blind down, and slats down after a hold.
+                    Assert.Equal("EV_SLATDOWN", plugin.Value(Block, "UCPToffAfterHoldEventAdv"));
+
+                    plugin.Pick("Switch 1");
+                    Assert.True(plugin.Get<CheckBox>("SWTValueEasyConfigSlats", plugin.Editor<Switch>()).Checked);
+                    plugin.Close();
+                    Assert.Equal("EV_SLATDOWN", plugin.Value(Block, "UCPToffAfterHoldEventAdv"));
+                }
+            });
+        }
+
+        [Fact]
         public void EasyModeReopensOnTheConnectionTheBlockHoldsAndKeepsIt()
         {
             KeepingOptions(() =>
