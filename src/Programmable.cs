@@ -1085,9 +1085,10 @@ namespace PRINOMEX.MaxLon
           case "PFUNC_IF_NVEQ_TONV":
           case "PFUNC_IF_NVGR_THANNV":
           case "PFUNC_IF_NVMIN_THANNV":
-            Programmable.IdSelectedProgLine.BF = Programmable.LinkListedLines[this.PBListProgramableLine.SelectedIndex].BF;
-            // For a condition line, adding to its if or else needs a free line in the condition's
-            // own block. With none free, both buttons are disabled and a warning is shown.
+            Programmable.IdSelectedProgLine.BF = Programmable.IdPbLine.BF;
+            // For a condition line, adding to its if or else needs a free line in the current
+            // block, which gets the branch line. With none free, both buttons are disabled and a
+            // warning is shown.
             for (Programmable.IdSelectedProgLine.Line = 0; Programmable.IdSelectedProgLine.Line < 8 && this.ProgLineWithData(Programmable.IdSelectedProgLine); ++Programmable.IdSelectedProgLine.Line)
             {}
             if (Programmable.IdSelectedProgLine.Line < 8)
@@ -1372,6 +1373,7 @@ namespace PRINOMEX.MaxLon
               Programmable.xPbProgramableBF[IDLine.BF].ProgLine[IDLine.Line].actEvento = "PEV_USR16";
               break;
           }
+          Programmable.IdSelectedProgLine.BF = IDLine.BF;
           Programmable.IdSelectedProgLine.Line = IDLine.Line;
           break;
         }
@@ -1465,6 +1467,7 @@ namespace PRINOMEX.MaxLon
               Programmable.xPbProgramableBF[IDLine.BF].ProgLine[IDLine.Line].actEvento = "PEV_USR16";
               break;
           }
+          Programmable.IdSelectedProgLine.BF = IDLine.BF;
           Programmable.IdSelectedProgLine.Line = IDLine.Line;
           break;
         }

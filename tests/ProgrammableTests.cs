@@ -119,6 +119,32 @@ namespace MaxLonPlugin.Tests
         }
 
         [Fact]
+        public void InTheAllBlocksViewABranchOfAnotherBlocksConditionTakesAFreeLineOfTheShownBlock()
+        {
+            using (Plugin plugin = new Plugin("device", "Room101"))
+            {
+                LcaConfigProperty program2 = plugin.Network.FindBlock("Room101/Program 2").ConfigProperties["UCPTprogramLine"];
+                for (int line = 1; line < 7; line++)
+                    program2.SetElement(line, "PEV_ACT_IN3 0 PFUNC_NOT 0 0 0 0 0 0");
+                plugin.Pick("Program 2");
+                Programmable editor = plugin.Editor<Programmable>();
+                plugin.Get<CheckBox>("PBCheckView", editor).Checked = true;
+                // Row 1 is the condition of Program 1; the else-line goes to the last free line of Program 2.
+                EditLine(plugin, "PBButtonAddElse", 1, d => d.ValueFuncion.SelectedItem = MaxLonForm.Languagetxt[183]);
+                // Program 2 is now full: the branch buttons are disabled with a warning.
+                using (Answers boxes = new Answers(text => true))
+                {
+                    plugin.Get<ListBox>("PBListProgramableLine", editor).SelectedIndex = 1;
+                    Assert.Equal(new[] { MaxLonForm.Languagetxt[409] }, boxes.Texts);
+                }
+                Assert.False(plugin.Get<Button>("PBButtonAddIf", editor).Enabled);
+                LcaNetworkFile network = plugin.Close();
+                Assert.Equal("PEV_USR2 0 PFUNC_STOP_TIMER 0 0 0 0 0 0", network.FindBlock("Room101/Program 2").ConfigProperties["UCPTprogramLine"].GetElement(7));
+                Assert.Equal("PEV_ALWAYS 0 PFUNC_IF_NVEQ_TOVAL 4 0 1 0 0 1", network.FindBlock("Room101/Program 1").ConfigProperties["UCPTprogramLine"].GetElement(1));
+            }
+        }
+
+        [Fact]
         public void AComparisonWithASettingShowsItsLevelAndRotation()
         {
             using (Plugin plugin = new Plugin("device", "Room101"))
