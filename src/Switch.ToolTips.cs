@@ -805,9 +805,11 @@ namespace PRINOMEX.MaxLon
     private void SWTValueEasyConfigSlats_CheckedChanged(object sender, System.EventArgs e)
     {
       // The slat direction follows the same pairing as the sunblind: an odd input gets slat up
-      // (155) and an even input gets slat down (156). This runs on every change, so unchecking
-      // does not restore the previous after-hold event.
-      if (NumSwitch % 2 == 1)
+      // (155) and an even input gets slat down (156). Unchecking clears the after-hold event to
+      // the no-event text (160), as the sunblind use leaves it.
+      if (!SWTValueEasyConfigSlats.Checked)
+        SWTValueAfterHoldEvent.SelectedItem = MaxLonForm.Languagetxt[160];
+      else if (NumSwitch % 2 == 1)
       {
         SWTValueAfterHoldEvent.SelectedItem = MaxLonForm.Languagetxt[155];
       }

@@ -96,7 +96,7 @@ namespace MaxLonPlugin.Tests
         }
 
         [Fact]
-        public void EasyModeReopensASunblindInputWithItsSlatsAndKeepsThem()
+        public void EasyModeReopensASunblindInputWithItsSlatsKeepsThemAndClearsThemWhenUnticked()
         {
             KeepingOptions(() =>
             {
@@ -113,8 +113,13 @@ namespace MaxLonPlugin.Tests
 
                     plugin.Pick("Switch 1");
                     Assert.True(plugin.Get<CheckBox>("SWTValueEasyConfigSlats", plugin.Editor<Switch>()).Checked);
-                    plugin.Close();
+                    plugin.Pick("Node Object");
                     Assert.Equal("EV_SLATDOWN", plugin.Value(Block, "UCPToffAfterHoldEventAdv"));
+
+                    plugin.Pick("Switch 1");
+                    plugin.Get<CheckBox>("SWTValueEasyConfigSlats", plugin.Editor<Switch>()).Checked = false;
+                    plugin.Close();
+                    Assert.Equal("EV_NOEV", plugin.Value(Block, "UCPToffAfterHoldEventAdv"));
                 }
             });
         }
